@@ -804,13 +804,13 @@ namespace V51_SETUP {
             连接定时器.Stop();
             if(串口.BytesToRead < 2) {
                 if(重复 > 0) {
-                    延时(100, "", 0);
+                    延时(100, "连接", 0);
                 }
                 else {
                     if(radioButton标准连接.Checked)
                         继续连接();
                     else
-                        延时(100, "", 0);
+                        延时(100, "连接", 0);
                 }
             }
             else if(串口.BytesToRead < 128) {
@@ -829,21 +829,21 @@ namespace V51_SETUP {
                     连接成功 = true;
                     if (首次启动)
                     {
-                        延时(50, "", 3);
+                        延时(50, "读取地址", 3);
                     }
                 }
                 else {
                     if(radioButton标准连接.Checked)
                         继续连接();
                     else
-                        延时(100, "", 0);
+                        延时(100, "连接", 0);
                 }
             }
             else {
                 if(radioButton标准连接.Checked)
                     继续连接();
                 else
-                    延时(100, "", 0);
+                    延时(100, "连接", 0);
             }
         }
     }

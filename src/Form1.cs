@@ -108,11 +108,13 @@ namespace V51_SETUP
 
         private enum 操作界面
         {
-            参数写入界面,
-            流量修正界面,
-            流速修正界面,
+            写入参数,
+            流量折线修正,
+            流速折线修正,
             累积量界面,
-            批量控制界面,
+            批量控制器,
+            协议测试,
+            数据库应用,
         }
 
         private 操作界面 界面;
@@ -666,7 +668,7 @@ namespace V51_SETUP
             }
             if (校验位 > 2) 校验位 = 0;
 
-            延时(100, "", 0);
+            延时(100, "连接", 0);
         }
 
         private void 接收委托()
@@ -676,6 +678,8 @@ namespace V51_SETUP
             接收定时器.Enabled = true;
             接收定时器.Start();
         }
+
+        private delegate void InvokeDelegate();
 
         private void 串口_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {

@@ -51,7 +51,7 @@ namespace V51_SETUP
           设置.波特率 = this.comboBox波特率.Text;
           设置.Save();
           设置.Reload();
-          this.延时(100, "", 0);
+          this.延时(100, "连接", 0);
           this.提示信息(1);
         }
         catch (Exception ex)
@@ -242,10 +242,12 @@ namespace V51_SETUP
           break;
         case "写密码":
           this.串口.Write(this.MODBUS_RTU_WRITE_REG(1, 57, 34648), 0, this.MODBUS_RTU_WRITE_REG(1, 57, 34648).Length);
+          this.接收委托();
           break;
         case "写入累积量":
           this.写累积 = true;
           this.串口.Write(this.MODBUS_RTU_WRITE_REGS(1, 9, 24, this.累积量数据), 0, this.MODBUS_RTU_WRITE_REGS(1, 9, 24, this.累积量数据).Length);
+          this.接收委托();
           break;
         case "写入正累积量":
           Byte[] 正累积量 = new byte[4];
@@ -255,6 +257,7 @@ namespace V51_SETUP
           正累积量[2] = 正累积量byte[3];
           正累积量[3] = 正累积量byte[2];
           this.串口.Write(this.MODBUS_RTU_WRITE_REGS(1, 9, 2, 正累积量), 0, this.MODBUS_RTU_WRITE_REGS(1, 9, 2, 正累积量).Length);
+          this.接收委托();
           break;
         case "写入负累积量":
           Byte[] 负累积量 = new byte[4];
@@ -264,10 +267,12 @@ namespace V51_SETUP
           负累积量[2] = 负累积量byte[3];
           负累积量[3] = 负累积量byte[2];
           this.串口.Write(this.MODBUS_RTU_WRITE_REGS(1, 13, 2, 负累积量), 0, this.MODBUS_RTU_WRITE_REGS(1, 13, 2, 负累积量).Length);
+          this.接收委托();
           break;
         case "写入累积单位":
           this.写单位 = true;
           this.串口.Write(this.MODBUS_RTU_WRITE_REGS(1, 174, 4, this.累积单位数据), 0, this.MODBUS_RTU_WRITE_REGS(1, 174, 4, this.累积单位数据).Length);
+          this.接收委托();
           break;
         default:
           break;
@@ -419,7 +424,7 @@ namespace V51_SETUP
       for (int i = 0; i < 512; i++)
         array[i] = '\r';
       this.串口.Write(array, 0, this.串口.BaudRate / 38);
-      this.延时(300, "", 5);
+      this.延时(300, "发送ESN", 5);
     }
     private void button读出_Click(object sender, EventArgs e)
     {
@@ -689,13 +694,13 @@ namespace V51_SETUP
 
     private void button启动_Click(object sender, EventArgs e)
     {
-      this.延时(100, "", 3);
+      this.延时(100, "启动定量控制器", 3);
       this.禁用全部按钮();
     }
 
     private void button停止_Click(object sender, EventArgs e)
     {
-      this.延时(100, "", 3);
+      this.延时(100, "停止定量控制器", 3);
       this.禁用全部按钮();
     }
 

@@ -194,8 +194,7 @@ namespace V51_SETUP
             try
             {
                 数据包[3] = Convert.ToByte(textBox采样次数.Text);
-                // The colour check here tests byte 2, not byte 3.
-                if (数据包[2] < 50) textBox采样次数.ForeColor = Color.Black;
+                if (数据包[3] < 50) textBox采样次数.ForeColor = Color.Black;
                 else textBox采样次数.ForeColor = Color.Red;
             }
             catch

@@ -13,9 +13,9 @@ namespace V51_SETUP
             {
                 if (数据包[1] < 1) { 数据包[1] = 0x01; }
                 if (comboBox通道选择.Text ==
-                Convert.ToString(comboBox通道选择.Items[数据包[1] & 0x02])) comboBox通道选择.ForeColor = System.Drawing.Color.Black;
+                Convert.ToString(comboBox通道选择.Items[(数据包[1] & 0x03) - 1])) comboBox通道选择.ForeColor = System.Drawing.Color.Black;
                 else comboBox通道选择.ForeColor = System.Drawing.Color.Red;
-                comboBox通道选择.SelectedIndex = 数据包[1] & 0x02;
+                comboBox通道选择.SelectedIndex = (数据包[1] & 0x03) - 1;
                 if ((数据包[1] & 0x40) == 0x40) checkBox单向测量.Checked = true;
                 else checkBox单向测量.Checked = false;
                 if ((数据包[1] & 0x10) == 0x10) checkBoxM00.Checked = true;
@@ -314,7 +314,7 @@ namespace V51_SETUP
                     数据包[1] = 0x01;
                     comboBox通道选择.BackColor = System.Drawing.Color.Red;
                 }
-                comboBox通道选择.Text = Convert.ToString(comboBox通道选择.Items[数据包[1] & 0x02]);
+                comboBox通道选择.Text = Convert.ToString(comboBox通道选择.Items[(数据包[1] & 0x03) - 1]);
                 if ((数据包[1] & 0x40) == 0x40) checkBox单向测量.Checked = true;
                 else checkBox单向测量.Checked = false;
                 if ((数据包[1] & 0x80) == 0x80 && (数据包[1] & 0x20) != 0x20) checkBox大于500.Checked = true;
