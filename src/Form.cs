@@ -691,7 +691,7 @@ namespace V51_SETUP {
             FileInfo[] fis = di.GetFiles("*.INI");
             for(int i = 0; i < fis.Length; i++) {
                 fi = fis[i];
-                comboBox加载参数.Items.Add(fi.ToString());
+                comboBox加载参数.Items.Add(fi.Name);
             }
         }
 

@@ -610,7 +610,7 @@ namespace V51_SETUP
     {
       this.接收定时器.Stop();
       this.串口接收数组 = new byte[this.串口.BytesToRead];
-      this.串口.Read(this.串口接收数组, 0, this.串口接收数组.Length);
+      if (this.串口接收数组.Length > 0) this.串口.Read(this.串口接收数组, 0, this.串口接收数组.Length); //Mono: Read(…, 0) waits for data
       this.接收处理(Encoding.ASCII.GetString(this.串口接收数组));
     }
 

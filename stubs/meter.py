@@ -48,7 +48,7 @@ def with_checksum(packet):
 
 def first_params():
     p = bytearray(128)
-    p[1:16] = bytes([0x01, 8, 10, 0, 1, 3, 0x02, 0x02, 6, 5, 10, 3, 3, 4, 0])
+    p[1:16] = bytes([0x02, 8, 10, 0, 1, 3, 0x02, 0x02, 6, 5, 10, 3, 3, 4, 0])
     p[16:24] = bytes([1, 1, 3, 0, 2, 0, 0, 0])            # settlement day, units and decimals
     p[24:36] = struct.pack('<6H', 100, 30, 5, 10, 384, 384)  # counts, times, OCT widths (x 38.4)
     floats = [0.0, 10.0, 0.0, 10.0, 100.0, 100.0, 0.0, 0.5, 0.01, 20 * 1.3157894736842106,
