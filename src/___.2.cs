@@ -856,8 +856,8 @@ namespace V51_SETUP
             catch
             {
                 MessageBox.Show(语言包[192, 语言]);
-                // 系数格式合格 is only ever cleared here and never set back to true. Anything that reads
-                // it depends on it being reset elsewhere.
+                // 系数格式合格 is cleared here and on the two refusals below; button写入_Click sets it
+                // again before a write and skips the write while it stays false.
                 系数格式合格 = false;
                 return;
             }
@@ -883,6 +883,7 @@ namespace V51_SETUP
                         MessageBox.Show(语言包[143, 语言]);
                         // Returning here leaves the arrays partly sorted and 流量点数 unchanged from
                         // the previous run.
+                        系数格式合格 = false;
                         return;
                     }
                 }
@@ -903,6 +904,7 @@ namespace V51_SETUP
                 else if (流量点数组[j] < 0)
                 {
                     MessageBox.Show(语言包[144, 语言]);
+                    系数格式合格 = false;
                     return;
                 }
             }
@@ -911,8 +913,8 @@ namespace V51_SETUP
 
         void 生成系数数据包()
         {
-            // 排序 can return early on bad input, leaving 流量点数 and the arrays as they were. The
-            // packet is still built from whatever state remains.
+            // 排序 can return early on bad input, leaving 流量点数 and the arrays as they were.
+            // button写入_Click runs it first and a flow-point write is skipped when it failed.
             排序();
             数据包[1] = 0;
             数据包[2] = Convert.ToByte(流量点数);

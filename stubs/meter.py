@@ -169,8 +169,11 @@ class Meter:
         elif line.startswith('System Boot Instantly'):
             say('BOOT')
         elif line.endswith('RING'):
-            for part in line.split('&')[:-1]:
+            parts = line.split('&')[:-1]
+            for part in parts:
                 self.apply(part)
+            if any(part.startswith(('BATCH_', 'TARIFF_')) for part in parts):
+                say('BATCH', bytes(m.batch()).hex().upper())
             self.send(b'ATA\r\n')
 
     def apply(self, part):
@@ -202,7 +205,6 @@ class Meter:
                 base = 4 * (int(name[8]) - 1)
                 block[base:base + 4] = bytes([int(hhmm[2:], 16), int(hhmm[:2], 16), int(day, 16), int(month, 16)])
             m.regs[105:121] = struct.unpack('<16H', bytes(block))
-            say('BATCH', bytes(block).hex().upper())
 
     def modbus(self, frame):
         if frame[0] != self.address or crc16(frame[:-2]) != frame[-2:]:

@@ -21,12 +21,29 @@ namespace V51_SETUP.Tests
     sealed class 窗口 : IDisposable
     {
         public readonly 主窗口 Form;
+        private readonly System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = 5000 };
+        private readonly List<Form> seen = new List<Form>();
+        private readonly List<string> unexpected = new List<string>();
 
         public 窗口(bool resetSettings = true)
         {
             if (resetSettings) ResetSettings();
             Form = new 主窗口();
             Form.Show();
+            // A message box that no test answers would hold the test inside its modal loop for
+            // ever: after five seconds it is closed and reported with the next time-out.
+            watchdog.Tick += (s, e) =>
+            {
+                Form[] open = Application.OpenForms.Cast<Form>().Where(f => !(f is 主窗口) && f.Visible).ToArray();
+                foreach (Form f in open.Where(seen.Contains))
+                {
+                    unexpected.Add(MessageText(f));
+                    f.DialogResult = DialogResult.Cancel;
+                }
+                seen.Clear();
+                seen.AddRange(open);
+            };
+            watchdog.Start();
             Pump(200);
         }
 
@@ -102,7 +119,8 @@ namespace V51_SETUP.Tests
             while (!done())
             {
                 if (sw.ElapsedMilliseconds > ms)
-                    throw new XunitException("timed out; log: " + string.Join(" | ", Log));
+                    throw new XunitException("timed out; log: " + string.Join(" | ", Log)
+                        + "; unanswered message boxes: " + string.Join(" | ", unexpected));
                 Application.DoEvents();
                 Thread.Sleep(5);
             }
@@ -129,7 +147,7 @@ namespace V51_SETUP.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                     if (!(f is 主窗口) && f.Visible && f.DialogResult == DialogResult.None)
                     {
-                        texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        texts.Add(MessageText(f));
                         f.DialogResult = answer;
                     }
             };
@@ -145,6 +163,11 @@ namespace V51_SETUP.Tests
             return texts;
         }
 
+        static string MessageText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+        }
+
         /// <summary>Opens the port at the meter with a manual baud rate and waits for the first read.</summary>
         public void Connect(Meter meter)
         {
@@ -156,6 +179,7 @@ namespace V51_SETUP.Tests
 
         public void Dispose()
         {
+            watchdog.Dispose();
             Form.Dispose();
             Pump(50);
         }

@@ -134,6 +134,27 @@ namespace V51_SETUP.Tests
         }
 
         [Fact]
+        public void 出错_校验错误()
+        {
+            using (窗口 w = new 窗口())
+            {
+                // The module's answers, handed to 接收处理 as 接收定时器_Tick hands them on.
+                Action<byte[]> 收到 = bytes =>
+                {
+                    w.Set("串口接收数组", bytes);
+                    w.Call("接收处理", Encoding.ASCII.GetString(bytes));
+                };
+                收到(Encoding.ASCII.GetBytes("ISE\r\n"));
+                Assert.EndsWith("#006-参数写入失败", w.Log.Last());
+                byte[] packet = StartTests.参数包();
+                packet[0]++;
+                收到(Encoding.ASCII.GetBytes("K1bTds100@").Concat(new byte[] { 0x80 }).Concat(packet).Concat(new byte[] { 0, 13, 13, 10 }).ToArray());
+                Assert.EndsWith("#004-参数数据校验错误", w.Log.Last());
+                Assert.True(w.C("button上传").Enabled);
+            }
+        }
+
+        [Fact]
         public void 出错_未授权模块_没有应答_口径不符()
         {
             using (Meter meter = new Meter("--serial", "123456000000"))
