@@ -34,7 +34,7 @@ namespace V51_SETUP.Tests
             // ever: after five seconds it is closed and reported with the next time-out.
             watchdog.Tick += (s, e) =>
             {
-                Form[] open = Application.OpenForms.Cast<Form>().Where(f => !(f is 主窗口) && f.Visible).ToArray();
+                Form[] open = MessageBoxes();
                 foreach (Form f in open.Where(seen.Contains))
                 {
                     unexpected.Add(MessageText(f));
@@ -144,8 +144,8 @@ namespace V51_SETUP.Tests
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (!(f is 主窗口) && f.Visible && f.DialogResult == DialogResult.None)
+                foreach (Form f in MessageBoxes())
+                    if (f.DialogResult == DialogResult.None)
                     {
                         texts.Add(MessageText(f));
                         f.DialogResult = answer;
@@ -161,6 +161,11 @@ namespace V51_SETUP.Tests
                 timer.Dispose();
             }
             return texts;
+        }
+
+        static Form[] MessageBoxes()
+        {
+            return Application.OpenForms.Cast<Form>().Where(f => !(f is 主窗口) && f.Visible).ToArray();
         }
 
         static string MessageText(Form box)
