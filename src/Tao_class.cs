@@ -49,6 +49,7 @@ namespace V51_SETUP
           this.checkBox自动备份.Enabled = false;
           设置.串口号 = this.comboBox串口号.Text;
           设置.波特率 = this.comboBox波特率.Text;
+          设置.快速连接 = this.radioButton快速连接.Checked;
           设置.Save();
           设置.Reload();
           this.延时(100, "连接", 0);
@@ -165,6 +166,12 @@ namespace V51_SETUP
             this.接收定时器.Stop();
             this.接收定时器.Interval = (1536000 / this.串口.BaudRate) + 10;
             this.接收定时器.Start();
+          }
+          else //写入被拒绝，复位标志以便下次写入、恢复或克隆
+          {
+            this.写折线 = false;
+            this.系数格式合格 = true;
+            this.使能所有按钮();
           }
           break;
         case "启动定量控制器":
@@ -691,6 +698,7 @@ namespace V51_SETUP
     private void textBox流量点1_Leave(object sender, EventArgs e)
     {
       this.排序();
+      this.系数格式合格 = true; //离开时只提示，写入时再检查，不挡住恢复和克隆
     }
 
     private void button启动_Click(object sender, EventArgs e)

@@ -856,8 +856,9 @@ namespace V51_SETUP
             catch
             {
                 MessageBox.Show(语言包[192, 语言]);
-                // 系数格式合格 is cleared here and on the two refusals below; button写入_Click sets it
-                // again before a write and skips the write while it stays false.
+                // 系数格式合格 is cleared here and on the two refusals below, so the 写入折线修正 step
+                // sends nothing, sets it back to true and enables the buttons again. After a check
+                // on leaving a flow-point box, textBox流量点1_Leave sets it back to true at once.
                 系数格式合格 = false;
                 return;
             }

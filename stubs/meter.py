@@ -150,6 +150,10 @@ class Meter:
             self.send(b'ISE\r\n')
             return
         name = STORE[kind]
+        if name == 'params':                             # the module keeps its own write count
+            packet = bytearray(packet)
+            packet[126:128] = struct.pack('<H', struct.unpack_from('<H', self.m.params, 126)[0] + 1)
+            with_checksum(packet)
         setattr(self.m, name, bytearray(packet))
         say(NAMES[name], packet.hex().upper())
         self.send(b'ISK\r\n')

@@ -20,6 +20,9 @@ namespace V51_SETUP.Tests
                 w.C("textBoxQmax").Text = "8.5";
                 w.Expect("参数写入成功", () => w.Click("button写入"));
                 w.Expect("清除累积量完成", () => w.Click("button清除累积量"));
+                w.Expect("读出系数成功", () => w.F<TabControl>("页签1").SelectedIndex = 1);
+                w.C("textBox流量点1").Text = "10";
+                w.Expect("系数写入成功", () => w.Click("button写入"));
 
                 w.Expect("模块已被复制", () => w.Click("button复制"));
                 Assert.False(w.C("页签1").Enabled);
@@ -106,6 +109,10 @@ namespace V51_SETUP.Tests
                 w.C("textBox流量点1").Text = "10";
                 w.Expect("系数写入成功", () => w.Click("button写入"));
                 Assert.Equal(1, SerialTests.Hex(meter.Last("COEFFS"))[2]);
+                w.C("textBox流量点2").Text = "10";
+                Assert.Equal(new[] { "请不要填入相同的流量点" }, 窗口.Answering(DialogResult.OK, () => w.Click("button写入")));
+                w.WaitFor(() => w.C("button写入").Enabled);
+                Assert.Equal(new[] { "请不要填入相同的流量点" }, 窗口.Answering(DialogResult.OK, () => { w.C("textBox流量点2").Focus(); w.C("button写入").Focus(); }));
                 file.FileName = coefficients;
                 w.Expect("系数写入成功", () => w.Call("BackupFile_FileOk", null, null));
                 Assert.Contains(w.Log, l => l.EndsWith("出厂系数读取成功，等待写入……"));

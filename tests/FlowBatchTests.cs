@@ -81,9 +81,8 @@ namespace V51_SETUP.Tests
                 {
                     流量点(w, cases[i]);
                     int esn = meter.Lines.Count(l => l.StartsWith("ESN"));
-                    Assert.Equal(new[] { messages[i] }, 窗口.Answering(DialogResult.OK, () => w.Call("button写入_Click", null, EventArgs.Empty)));
-                    w.WaitFor(() => meter.Lines.Count(l => l.StartsWith("ESN")) > esn);
-                    窗口.Pump(500);
+                    Assert.Equal(new[] { messages[i] }, 窗口.Answering(DialogResult.OK, () => w.Click("button写入")));
+                    w.WaitFor(() => meter.Lines.Count(l => l.StartsWith("ESN")) > esn && w.C("button写入").Enabled);
                 }
                 Assert.Null(meter.Last("COEFFS"));
             }

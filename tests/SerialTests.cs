@@ -31,6 +31,8 @@ namespace V51_SETUP.Tests
                 w.Expect("串口关闭成功", () => w.Click("button串口开关"));
                 Assert.Equal("打开串口", w.C("button串口开关").Text);
                 Assert.False(w.C("button上传").Enabled);
+                using (窗口 again = new 窗口(false))
+                    Assert.True(again.F<RadioButton>("radioButton快速连接").Checked);
 
                 w.C("comboBox串口号").Text = slow.Path;
                 w.F<RadioButton>("radioButton标准连接").Checked = true;
