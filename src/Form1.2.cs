@@ -91,7 +91,6 @@ namespace V51_SETUP
                 }
                 else
                 {
-                    写折线 = false; //单独写入系数完成，免得以后克隆时跳过系数
                     使能所有按钮();
                     if (OnlyAllowWriteAfterRead) button写入.Enabled = false;
                     if (界面 == 操作界面.数据库应用 && 系数备份恢复)

@@ -169,7 +169,6 @@ namespace V51_SETUP
           }
           else //写入被拒绝，复位标志以便下次写入、恢复或克隆
           {
-            this.写折线 = false;
             this.系数格式合格 = true;
             this.使能所有按钮();
           }
@@ -846,6 +845,8 @@ namespace V51_SETUP
     {
       if (this.复制)
       {
+        this.写折线 = false; //克隆从头开始，清掉以前单独写入或被拒绝留下的步骤标志
+        this.写流速 = false;
         this.验证序列号授权();
       }
     }
