@@ -599,8 +599,8 @@ namespace V51_SETUP
         //开启红外
         private void 启动红外()
         {
-            byte[] 数据包 = new byte[512]; //6AOA在配置模式时，接收到连续>=250个0D,波特率会立即更改为9600
-            for (int i = 0; i < 512; i++) 数据包[i] = 0x0D;
+            byte[] 数据包 = new byte[串口.BaudRate / 20]; //6AOA在配置模式时，接收到连续>=250个0D,波特率会立即更改为9600
+            for (int i = 0; i < 数据包.Length; i++) 数据包[i] = 0x0D;
             串口.Write(数据包, 0, 串口.BaudRate / 20); //50ms通讯字节数
             串口.DiscardInBuffer(); //清除串口缓存
         }
@@ -609,7 +609,7 @@ namespace V51_SETUP
         private void 初始化串口()
         {
             串口.PortName = comboBox串口号.Text;
-            串口.BaudRate = (int)System.Convert.ToInt16(comboBox波特率.Text);
+            串口.BaudRate = System.Convert.ToInt32(comboBox波特率.Text);
             串口.Parity = 上次校验位;
             重复 = 3;
         }

@@ -152,9 +152,9 @@ namespace V51_SETUP
           break;
         case "写入折线修正":
           this.写折线 = true; //先检查合法性
+          if (this.系数格式合格) this.生成系数数据包();
           if (this.系数格式合格)
           {
-            this.生成系数数据包();
             this.校验字[1] = this.数据包[0];
             this.校验字[1] += this.数据包[0];
             this.串口.Write("\r\n");
@@ -235,6 +235,12 @@ namespace V51_SETUP
         case "写入流速折线修正":
           this.写流速 = true;
           this.生成流速系数数据包();
+          if (!this.系数格式合格) //写入被拒绝，复位标志以便下次写入或克隆
+          {
+            this.系数格式合格 = true;
+            this.使能所有按钮();
+            break;
+          }
           this.校验字[1] = this.数据包[0];
           this.校验字[1] += this.数据包[0];
           this.串口.Write("Iblks0A\rKTds100@3");
@@ -426,8 +432,8 @@ namespace V51_SETUP
     {
       this.串口.DiscardInBuffer();
       this.禁用全部按钮();
-      char[] array = new char[512];
-      for (int i = 0; i < 512; i++)
+      char[] array = new char[this.串口.BaudRate / 38];
+      for (int i = 0; i < array.Length; i++)
         array[i] = '\r';
       this.串口.Write(array, 0, this.串口.BaudRate / 38);
       this.延时(300, "发送ESN", 5);
@@ -720,6 +726,7 @@ namespace V51_SETUP
     private void textBox流速1_Leave(object sender, EventArgs e)
     {
       this.排序流速系数();
+      this.系数格式合格 = true; //离开时只提示，写入时再检查
     }
 
     private void 定量控制器初始化()
@@ -763,9 +770,9 @@ namespace V51_SETUP
     private void 读取文件(string 读取路径, bool 打开)
     {
       Byte 和 = 0;
+      FileStream 文件流 = null;
       try
       {
-        FileStream 文件流;
         if (打开)
           文件流 = new FileStream(读取路径, FileMode.Open);
         else
@@ -783,6 +790,7 @@ namespace V51_SETUP
       }
       catch (Exception ex)
       {
+        if (文件流 != null) 文件流.Close();
         MessageBox.Show(ex.Message);
       }
     }

@@ -11,11 +11,13 @@ namespace V51_SETUP
             float temp;
             float temp_liusu = 0;
 
-            //下面如果口径为空将提示出错
+            //下面如果口径为空将提示出错，不生成数据包
             //===============================
             if (textBox口径.Text == "")
             {
                 出错信息(12);
+                系数格式合格 = false;
+                return;
             }
             else
             {
@@ -80,6 +82,7 @@ namespace V51_SETUP
                     else if ((流速点数组[j] == 流速点数组[j + 1]) && (流速点数组[j] != 0))
                     {
                         MessageBox.Show(语言包[143, 语言]);
+                        系数格式合格 = false;
                         return;//出错退出，不保存数据	
                     }
                 }
@@ -97,6 +100,7 @@ namespace V51_SETUP
                 else if (流速点数组[i] < 0)
                 {
                     MessageBox.Show(语言包[144, 语言]);
+                    系数格式合格 = false;
                     return;//出错退出，不保存数据	
                 }
             }
@@ -107,6 +111,7 @@ namespace V51_SETUP
             int i;
             //===============================
             排序流速系数();
+            if (!系数格式合格) return;
             //===============================
             数据包[1] = 0x00;//类型
             数据包[2] = Convert.ToByte(流速点数);//修正点数

@@ -82,9 +82,10 @@ namespace V51_SETUP
             if (File.Exists(文件名))
             {
                 byte SUM = 0;
+                FileStream 读取文件 = null;
                 try
                 {
-                    FileStream 读取文件 = new FileStream(文件名, FileMode.Open);
+                    读取文件 = new FileStream(文件名, FileMode.Open);
                     byte[] 原始ESN数组 = new byte[ESNb.Length + 7];
                     读取文件.Read(原始ESN数组, 0, ESNb.Length + 7);
 
@@ -92,7 +93,7 @@ namespace V51_SETUP
 
                     string[] ESN匹配 = 原始ESN.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                     // A header with no ';' gives a single entry, so ESN匹配[1] throws. That
-                    // exception is reported through the catch below.
+                    // exception is reported through the catch below, which closes the file.
                     string id = ESN匹配[0];
                     int encrypt_length = Convert.ToInt32(ESN匹配[1]);
                     // Here the serial is compared as text against ESN, while restorecoeff compares
@@ -129,6 +130,7 @@ namespace V51_SETUP
                 }
                 catch (System.Exception er)
                 {
+                    if (读取文件 != null) 读取文件.Close();
                     MessageBox.Show(er.Message);
                 }
             }
@@ -914,9 +916,10 @@ namespace V51_SETUP
 
         void 生成系数数据包()
         {
-            // 排序 can return early on bad input, leaving 流量点数 and the arrays as they were.
-            // button写入_Click runs it first and a flow-point write is skipped when it failed.
+            // 排序 can return early on bad input, leaving 流量点数 and the arrays as they were; it
+            // then clears 系数格式合格, no packet is built and the 写入折线修正 step sends nothing.
             排序();
+            if (!系数格式合格) return;
             数据包[1] = 0;
             数据包[2] = Convert.ToByte(流量点数);
             数据包[3] = 0;
@@ -967,10 +970,9 @@ namespace V51_SETUP
                 // with zeros rather than left with bytes from the previous packet.
                 数据包[j + 111] = 0;
             }
-            // The text is copied in without a length check. If the encoded text is longer than 17
-            // bytes it runs past byte 127 and CopyTo throws, and that exception is not caught
-            // here.
-            Encoding.Default.GetBytes(textBox模块信息.Text).CopyTo(数据包, 111);
+            // At most the 15 bytes of the field are copied; a longer text is cut off there.
+            byte[] 模块信息 = Encoding.Default.GetBytes(textBox模块信息.Text);
+            Array.Copy(模块信息, 0, 数据包, 111, Math.Min(模块信息.Length, 15));
             // The checksum must be computed last, over bytes 1..127, after every other field has
             // been written. Byte 0 holds the 8-bit wrapping sum of those bytes.
             数据包[0] = 0;

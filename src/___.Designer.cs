@@ -80,9 +80,9 @@ namespace V51_SETUP
                 if (comboBox485波特率.Text ==
                 Convert.ToString(comboBox485波特率.Items[(数据包[7] & 0x0F) - 0x02])) comboBox485波特率.ForeColor = System.Drawing.Color.Black;
                 else comboBox485波特率.ForeColor = System.Drawing.Color.Red;
-                comboBox485波特率.Text = Convert.ToString(comboBox红外波特率.Items[(数据包[7] & 0x0F) - 0x02]);
+                comboBox485波特率.Text = Convert.ToString(comboBox485波特率.Items[(数据包[7] & 0x0F) - 0x02]);
                 if (comboBox红外波特率.Text ==
-                Convert.ToString(comboBox485波特率.Items[(数据包[8] & 0x0F) - 0x02])) comboBox红外波特率.ForeColor = System.Drawing.Color.Black;
+                Convert.ToString(comboBox红外波特率.Items[(数据包[8] & 0x0F) - 0x02])) comboBox红外波特率.ForeColor = System.Drawing.Color.Black;
                 else comboBox红外波特率.ForeColor = System.Drawing.Color.Red;
                 comboBox红外波特率.Text = Convert.ToString(comboBox红外波特率.Items[(数据包[8] & 0x0F) - 0x02]);
                 if (comboBox485校验位.Text ==
@@ -236,8 +236,8 @@ namespace V51_SETUP
                 if (checkBox缩颈.Checked) textBox管径.Text = Convert.ToString(BitConverter.ToSingle(数据包, 72));
                 else textBox管径.Text = Convert.ToString(BitConverter.ToSingle(数据包, 72) / 1.3157894736842106);
                 if (textBox口径.Text ==
-                Convert.ToString(BitConverter.ToSingle(数据包, 72) / 1.3157894736842106)) textBox管径.ForeColor = System.Drawing.Color.Black;
-                else textBox管径.ForeColor = System.Drawing.Color.Red;
+                Convert.ToString(BitConverter.ToSingle(数据包, 72) / 1.3157894736842106)) textBox口径.ForeColor = System.Drawing.Color.Black;
+                else textBox口径.ForeColor = System.Drawing.Color.Red;
                 textBox口径.Text = Convert.ToString(BitConverter.ToSingle(数据包, 72) / 1.3157894736842106);
                 if (textBox夹角.Text ==
                 Convert.ToString(BitConverter.ToSingle(数据包, 76))) textBox夹角.ForeColor = System.Drawing.Color.Black;
@@ -318,7 +318,7 @@ namespace V51_SETUP
                 if ((数据包[1] & 0x40) == 0x40) checkBox单向测量.Checked = true;
                 else checkBox单向测量.Checked = false;
                 if ((数据包[1] & 0x80) == 0x80 && (数据包[1] & 0x20) != 0x20) checkBox大于500.Checked = true;
-                else if ((数据包[1] & 0x20) == 0x20) checkBox大于1000.Checked = true;
+                else if ((数据包[1] & 0x80) == 0x80 && (数据包[1] & 0x20) == 0x20) checkBox大于1000.Checked = true;
                 else
                 {
                     checkBox大于1000.Checked = false; checkBox大于500.Checked = false;
@@ -394,7 +394,7 @@ namespace V51_SETUP
             {
                 System.IO.Directory.CreateDirectory(Application.StartupPath + "\\Backup\\" + version);
             }
-            String datetime = string.Format("-{0:yyyy-MM-dd___hh-mm}", DateTime.Now);
+            String datetime = string.Format("-{0:yyyy-MM-dd___HH-mm}", DateTime.Now);
             String configfileName = Application.StartupPath + "\\Backup\\" + version + "\\" + version + 语言包[193, 语言] + datetime + ".INI";
             if (!System.IO.File.Exists(configfileName))
             {
@@ -413,7 +413,7 @@ namespace V51_SETUP
             {
                 System.IO.Directory.CreateDirectory(Application.StartupPath + "\\Backup\\" + version);
             }
-            String datetime = string.Format("-{0:yyyy-MM-dd___hh-mm}", DateTime.Now);
+            String datetime = string.Format("-{0:yyyy-MM-dd___HH-mm}", DateTime.Now);
             String configfileName = Application.StartupPath + "\\Backup\\" + version + "\\" + version + 语言包[194, 语言] + datetime + ".INI";
             if (!System.IO.File.Exists(configfileName))
             {

@@ -141,9 +141,22 @@ namespace V51_SETUP.Tests
                 string other = write("5116060004", packet);
                 packet[0] ^= 0x55;
                 string damaged = write("5116070001", packet);
+                byte[] coefficients = new byte[128];
+                for (int j = 0; j < 13; j++) BitConverter.GetBytes(1f).CopyTo(coefficients, 4 + 8 * j);
+                BitConverter.GetBytes(5f).CopyTo(coefficients, 8);
+                BitConverter.GetBytes(5f).CopyTo(coefficients, 16);
+                coefficients[0] = (byte)coefficients.Skip(1).Sum(x => x);
+                string same = Path.Combine(dir, "5116070001系数备份-测试.INI");
+                File.WriteAllBytes(same, Encoding.ASCII.GetBytes("5116070001").Concat(coefficients).ToArray());
                 OpenFileDialog file = w.F<OpenFileDialog>("BackupFile");
                 try
                 {
+                    file.FileName = same;
+                    Assert.Equal(new[] { "请不要填入相同的流量点" }, 窗口.Answering(DialogResult.OK, () =>
+                    {
+                        w.Call("BackupFile_FileOk", null, null);
+                        w.WaitFor(() => w.C("button上传").Enabled);
+                    }));
                     foreach (string name in new[] { other, damaged })
                     {
                         file.FileName = name;
@@ -153,11 +166,13 @@ namespace V51_SETUP.Tests
                     w.Expect("#016-未能找到此表的参数备份文件", () => w.Call("BackupFile_FileOk", null, null));
                     窗口.Pump(500);
                     Assert.Null(meter.Last("PARAMS"));
+                    Assert.Null(meter.Last("COEFFS"));
                 }
                 finally
                 {
                     File.Delete(other);
                     File.Delete(damaged);
+                    File.Delete(same);
                 }
             }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -52,6 +53,12 @@ namespace V51_SETUP.Tests
                 Assert.Equal(new byte[] { 0x56, 0x35, 0x31, 0 }, p.Skip(111).Take(4));
                 Assert.Equal((byte)p.Skip(1).Sum(x => x), p[0]);
 
+                w.C("textBox模块信息").Text = "V51-0123456789ABCDEF";
+                w.Expect("系数写入成功", () => w.Click("button写入"));
+                w.WaitFor(() => meter.Lines.Count(l => l.StartsWith("COEFFS")) == 2);
+                p = SerialTests.Hex(meter.Last("COEFFS"));
+                Assert.Equal(System.Text.Encoding.ASCII.GetBytes("V51-0123456789A"), p.Skip(111).Take(15));
+
                 w.Click("button清空流量折线点");
                 for (int i = 1; i <= 13; i++)
                 {
@@ -85,6 +92,34 @@ namespace V51_SETUP.Tests
                     w.WaitFor(() => meter.Lines.Count(l => l.StartsWith("ESN")) > esn && w.C("button写入").Enabled);
                 }
                 Assert.Null(meter.Last("COEFFS"));
+            }
+        }
+
+        [Fact]
+        public void 流速折线修正_相同流速点或口径为空_不写入()
+        {
+            using (Meter meter = new Meter())
+            using (窗口 w = new 窗口())
+            {
+                w.Connect(meter);
+                // The factory edition's fourth tab sets this; the user edition has disposed it.
+                w.Set("界面", Enum.Parse(typeof(主窗口).GetNestedType("操作界面", BindingFlags.NonPublic), "流速折线修正"));
+                for (int i = 1; i <= 15; i++)
+                {
+                    w.C("textBox流速" + i).Text = i < 3 ? "2" : "0";
+                    w.C("textBox流速系数" + i).Text = "1";
+                }
+                Assert.Equal(new[] { "请不要填入相同的流量点" }, 窗口.Answering(DialogResult.OK, () =>
+                {
+                    w.Click("button写入");
+                    w.WaitFor(() => w.C("button写入").Enabled);
+                }));
+                w.C("textBox流速2").Text = "0";
+                w.C("textBox口径").Text = "";
+                w.Expect("#012-请输入或读取管径", () => w.Click("button写入"));
+                w.WaitFor(() => w.C("button写入").Enabled);
+                窗口.Pump(500);
+                Assert.Null(meter.Last("VELOCITY"));
             }
         }
 

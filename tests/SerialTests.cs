@@ -20,6 +20,7 @@ namespace V51_SETUP.Tests
         {
             using (Meter meter = new Meter())
             using (Meter slow = new Meter("--baud", "2400", "--serial", "511606000456"))
+            using (Meter fast = new Meter("--baud", "38400", "--serial", "511605000789"))
             using (窗口 w = new 窗口())
             {
                 w.Expect("连接成功", () => w.Connect(meter));
@@ -41,6 +42,16 @@ namespace V51_SETUP.Tests
                 Assert.Equal("2400,N,8,1", w.C("textBox连接信息").Text);
                 Assert.Equal("2400", 窗口.Settings()["波特率"]);
                 w.Click("button串口开关");
+
+                // Above 9600 the 0x0D burst and the wake-up before a read outgrow 512 bytes.
+                w.C("comboBox串口号").Text = fast.Path;
+                w.F<RadioButton>("radioButton快速连接").Checked = true;
+                w.C("comboBox波特率").Text = "38400";
+                w.Expect("连接成功", () => w.Click("button串口开关"));
+                Assert.Equal("38400,N,8,1", w.C("textBox连接信息").Text);
+                w.Expect("读出参数成功", () => w.Click("button上传"));
+                Assert.StartsWith("511605000789HW", w.C("textBox序列号").Text);
+                w.Click("button串口开关");
             }
         }
 
@@ -54,8 +65,10 @@ namespace V51_SETUP.Tests
                 string dir = Path.Combine(Application.StartupPath, "Backup", "5116070001");
                 if (Directory.Exists(dir)) Directory.Delete(dir, true);
                 w.C("textBoxQmax").Text = "";
+                w.C("textBox口径").Text = "25";
                 w.Expect("读出参数成功", () => w.Click("button上传"));
                 Assert.Equal("6.3", w.C("textBoxQmax").Text);
+                Assert.Equal(System.Drawing.Color.Red, w.C("textBox口径").ForeColor);
                 Assert.Equal(20, double.Parse(w.C("textBox管径").Text), 5);
                 Assert.Equal(1, w.F<ComboBox>("comboBox通道选择").SelectedIndex);
                 Assert.True(w.C("button写入").Enabled);
@@ -153,6 +166,20 @@ namespace V51_SETUP.Tests
                 收到(Encoding.ASCII.GetBytes("K1bTds100@").Concat(new byte[] { 0x80 }).Concat(packet).Concat(new byte[] { 0, 13, 13, 10 }).ToArray());
                 Assert.EndsWith("#004-参数数据校验错误", w.Log.Last());
                 Assert.True(w.C("button上传").Enabled);
+
+                // A cut-off answer sums to 0: after a good packet whose checksum is 0, that packet
+                // is not taken again.
+                w.Set("自动备份", false);
+                packet[0]--;
+                packet[127] -= packet[0];
+                packet[0] = 0;
+                收到(Encoding.ASCII.GetBytes("K1bTds100@").Concat(new byte[] { 0x80 }).Concat(packet).Concat(new byte[] { 0, 13, 13, 10 }).ToArray());
+                Assert.EndsWith("读出参数成功", w.Log.Last());
+                foreach (string kind in new[] { "K1", "K2", "K3" })
+                {
+                    收到(Encoding.ASCII.GetBytes(kind + "bTds100@").Concat(new byte[] { 0x80 }).Concat(packet.Take(100)).ToArray());
+                    Assert.EndsWith(kind == "K1" ? "#004-参数数据校验错误" : "#007-系数数据校验错误", w.Log.Last());
+                }
             }
         }
 

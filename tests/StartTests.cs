@@ -88,6 +88,7 @@ namespace V51_SETUP.Tests
             string dir = Path.Combine(Application.StartupPath, "Parameter");
             string a = Path.Combine(dir, "测试A.INI"), b = Path.Combine(dir, "测试B.INI");
             byte[] packet = 参数包();
+            Directory.CreateDirectory(dir);
             File.WriteAllBytes(a, packet);
             try
             {
