@@ -859,9 +859,9 @@ namespace V51_SETUP
       }
     }
 
-    private void comboBox1_TextChanged(object sender, EventArgs e)
+    private void comboBox日期星期1_TextChanged(object sender, EventArgs e)
     {
-      if (comboBox1.SelectedIndex == 1) //dailymode==
+      if (comboBox日期星期1.SelectedIndex == 1) //dailymode==
       {
         comboBox天1.SelectedIndex = 0;
         comboBox天1.Enabled = false;
@@ -886,9 +886,9 @@ namespace V51_SETUP
       }
     }
 
-    private void comboBox2_TextChanged(object sender, EventArgs e)
+    private void comboBox日期星期2_TextChanged(object sender, EventArgs e)
     {
-      if (comboBox2.SelectedIndex == 1)
+      if (comboBox日期星期2.SelectedIndex == 1)
       {
         comboBox天2.SelectedIndex = 0;
         comboBox天2.Enabled = false;
@@ -913,9 +913,9 @@ namespace V51_SETUP
       }
     }
 
-    private void comboBox3_TextChanged(object sender, EventArgs e)
+    private void comboBox日期星期3_TextChanged(object sender, EventArgs e)
     {
-      if (comboBox3.SelectedIndex == 1) //dailymode==
+      if (comboBox日期星期3.SelectedIndex == 1) //dailymode==
       {
         comboBox天3.SelectedIndex = 0;
         comboBox天3.Enabled = false;
@@ -940,9 +940,9 @@ namespace V51_SETUP
       }
     }
 
-    private void comboBox4_TextChanged(object sender, EventArgs e)
+    private void comboBox日期星期4_TextChanged(object sender, EventArgs e)
     {
-      if (comboBox4.SelectedIndex == 1) //dailymode==
+      if (comboBox日期星期4.SelectedIndex == 1) //dailymode==
       {
         comboBox天4.SelectedIndex = 0;
         comboBox天4.Enabled = false;

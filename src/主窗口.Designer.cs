@@ -270,7 +270,7 @@ namespace V51_SETUP
             this.label星期6 = new System.Windows.Forms.Label();
             this.label星期7 = new System.Windows.Forms.Label();
             this.label启动时刻1 = new System.Windows.Forms.Label();
-            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.comboBox日期星期1 = new System.Windows.Forms.ComboBox();
             this.comboBox天1 = new System.Windows.Forms.ComboBox();
             this.comboBox时1 = new System.Windows.Forms.ComboBox();
             this.comboBox分1 = new System.Windows.Forms.ComboBox();
@@ -283,7 +283,7 @@ namespace V51_SETUP
             this.checkBox星期六1 = new System.Windows.Forms.CheckBox();
             this.checkBox星期日1 = new System.Windows.Forms.CheckBox();
             this.label启动时刻2 = new System.Windows.Forms.Label();
-            this.comboBox2 = new System.Windows.Forms.ComboBox();
+            this.comboBox日期星期2 = new System.Windows.Forms.ComboBox();
             this.comboBox天2 = new System.Windows.Forms.ComboBox();
             this.comboBox时2 = new System.Windows.Forms.ComboBox();
             this.comboBox分2 = new System.Windows.Forms.ComboBox();
@@ -296,7 +296,7 @@ namespace V51_SETUP
             this.checkBox星期六2 = new System.Windows.Forms.CheckBox();
             this.checkBox星期日2 = new System.Windows.Forms.CheckBox();
             this.label启动时刻3 = new System.Windows.Forms.Label();
-            this.comboBox3 = new System.Windows.Forms.ComboBox();
+            this.comboBox日期星期3 = new System.Windows.Forms.ComboBox();
             this.comboBox天3 = new System.Windows.Forms.ComboBox();
             this.comboBox时3 = new System.Windows.Forms.ComboBox();
             this.comboBox分3 = new System.Windows.Forms.ComboBox();
@@ -309,7 +309,7 @@ namespace V51_SETUP
             this.checkBox星期六3 = new System.Windows.Forms.CheckBox();
             this.checkBox星期日3 = new System.Windows.Forms.CheckBox();
             this.label启动时刻4 = new System.Windows.Forms.Label();
-            this.comboBox4 = new System.Windows.Forms.ComboBox();
+            this.comboBox日期星期4 = new System.Windows.Forms.ComboBox();
             this.comboBox天4 = new System.Windows.Forms.ComboBox();
             this.comboBox时4 = new System.Windows.Forms.ComboBox();
             this.comboBox分4 = new System.Windows.Forms.ComboBox();
@@ -322,7 +322,7 @@ namespace V51_SETUP
             this.checkBox星期六4 = new System.Windows.Forms.CheckBox();
             this.checkBox星期日4 = new System.Windows.Forms.CheckBox();
             this.label启动时刻5 = new System.Windows.Forms.Label();
-            this.comboBox5 = new System.Windows.Forms.ComboBox();
+            this.comboBox日期星期5 = new System.Windows.Forms.ComboBox();
             this.comboBox天5 = new System.Windows.Forms.ComboBox();
             this.comboBox时5 = new System.Windows.Forms.ComboBox();
             this.comboBox分5 = new System.Windows.Forms.ComboBox();
@@ -2673,7 +2673,7 @@ namespace V51_SETUP
             this.批量控制器.Controls.Add(this.comboBox分5);
             this.批量控制器.Controls.Add(this.comboBox时5);
             this.批量控制器.Controls.Add(this.comboBox天5);
-            this.批量控制器.Controls.Add(this.comboBox5);
+            this.批量控制器.Controls.Add(this.comboBox日期星期5);
             this.批量控制器.Controls.Add(this.label启动时刻5);
             this.批量控制器.Controls.Add(this.checkBox星期日4);
             this.批量控制器.Controls.Add(this.checkBox星期六4);
@@ -2686,7 +2686,7 @@ namespace V51_SETUP
             this.批量控制器.Controls.Add(this.comboBox分4);
             this.批量控制器.Controls.Add(this.comboBox时4);
             this.批量控制器.Controls.Add(this.comboBox天4);
-            this.批量控制器.Controls.Add(this.comboBox4);
+            this.批量控制器.Controls.Add(this.comboBox日期星期4);
             this.批量控制器.Controls.Add(this.label启动时刻4);
             this.批量控制器.Controls.Add(this.checkBox星期日3);
             this.批量控制器.Controls.Add(this.checkBox星期六3);
@@ -2699,7 +2699,7 @@ namespace V51_SETUP
             this.批量控制器.Controls.Add(this.comboBox分3);
             this.批量控制器.Controls.Add(this.comboBox时3);
             this.批量控制器.Controls.Add(this.comboBox天3);
-            this.批量控制器.Controls.Add(this.comboBox3);
+            this.批量控制器.Controls.Add(this.comboBox日期星期3);
             this.批量控制器.Controls.Add(this.label启动时刻3);
             this.批量控制器.Controls.Add(this.checkBox星期日2);
             this.批量控制器.Controls.Add(this.checkBox星期六2);
@@ -2712,7 +2712,7 @@ namespace V51_SETUP
             this.批量控制器.Controls.Add(this.comboBox分2);
             this.批量控制器.Controls.Add(this.comboBox时2);
             this.批量控制器.Controls.Add(this.comboBox天2);
-            this.批量控制器.Controls.Add(this.comboBox2);
+            this.批量控制器.Controls.Add(this.comboBox日期星期2);
             this.批量控制器.Controls.Add(this.label启动时刻2);
             this.批量控制器.Controls.Add(this.checkBox星期日1);
             this.批量控制器.Controls.Add(this.checkBox星期六1);
@@ -2725,7 +2725,7 @@ namespace V51_SETUP
             this.批量控制器.Controls.Add(this.comboBox分1);
             this.批量控制器.Controls.Add(this.comboBox时1);
             this.批量控制器.Controls.Add(this.comboBox天1);
-            this.批量控制器.Controls.Add(this.comboBox1);
+            this.批量控制器.Controls.Add(this.comboBox日期星期1);
             this.批量控制器.Controls.Add(this.label启动时刻1);
             this.批量控制器.Controls.Add(this.label星期7);
             this.批量控制器.Controls.Add(this.label星期6);
@@ -2910,14 +2910,14 @@ namespace V51_SETUP
             this.label启动时刻1.Name = "label启动时刻1";
             this.label启动时刻1.TabIndex = 15;
             // 
-            // comboBox1
+            // comboBox日期星期1
             // 
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Location = new System.Drawing.Point(130, 102);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(95, 20);
-            this.comboBox1.TabIndex = 16;
-            this.comboBox1.TextChanged += new System.EventHandler(this.comboBox1_TextChanged);
+            this.comboBox日期星期1.FormattingEnabled = true;
+            this.comboBox日期星期1.Location = new System.Drawing.Point(130, 102);
+            this.comboBox日期星期1.Name = "comboBox日期星期1";
+            this.comboBox日期星期1.Size = new System.Drawing.Size(95, 20);
+            this.comboBox日期星期1.TabIndex = 16;
+            this.comboBox日期星期1.TextChanged += new System.EventHandler(this.comboBox日期星期1_TextChanged);
             // 
             // comboBox天1
             // 
@@ -3101,14 +3101,14 @@ namespace V51_SETUP
             this.label启动时刻2.Name = "label启动时刻2";
             this.label启动时刻2.TabIndex = 28;
             // 
-            // comboBox2
+            // comboBox日期星期2
             // 
-            this.comboBox2.FormattingEnabled = true;
-            this.comboBox2.Location = new System.Drawing.Point(130, 130);
-            this.comboBox2.Name = "comboBox2";
-            this.comboBox2.Size = new System.Drawing.Size(95, 20);
-            this.comboBox2.TabIndex = 29;
-            this.comboBox2.TextChanged += new System.EventHandler(this.comboBox2_TextChanged);
+            this.comboBox日期星期2.FormattingEnabled = true;
+            this.comboBox日期星期2.Location = new System.Drawing.Point(130, 130);
+            this.comboBox日期星期2.Name = "comboBox日期星期2";
+            this.comboBox日期星期2.Size = new System.Drawing.Size(95, 20);
+            this.comboBox日期星期2.TabIndex = 29;
+            this.comboBox日期星期2.TextChanged += new System.EventHandler(this.comboBox日期星期2_TextChanged);
             // 
             // comboBox天2
             // 
@@ -3292,14 +3292,14 @@ namespace V51_SETUP
             this.label启动时刻3.Name = "label启动时刻3";
             this.label启动时刻3.TabIndex = 41;
             // 
-            // comboBox3
+            // comboBox日期星期3
             // 
-            this.comboBox3.FormattingEnabled = true;
-            this.comboBox3.Location = new System.Drawing.Point(130, 158);
-            this.comboBox3.Name = "comboBox3";
-            this.comboBox3.Size = new System.Drawing.Size(95, 20);
-            this.comboBox3.TabIndex = 42;
-            this.comboBox3.TextChanged += new System.EventHandler(this.comboBox3_TextChanged);
+            this.comboBox日期星期3.FormattingEnabled = true;
+            this.comboBox日期星期3.Location = new System.Drawing.Point(130, 158);
+            this.comboBox日期星期3.Name = "comboBox日期星期3";
+            this.comboBox日期星期3.Size = new System.Drawing.Size(95, 20);
+            this.comboBox日期星期3.TabIndex = 42;
+            this.comboBox日期星期3.TextChanged += new System.EventHandler(this.comboBox日期星期3_TextChanged);
             // 
             // comboBox天3
             // 
@@ -3483,14 +3483,14 @@ namespace V51_SETUP
             this.label启动时刻4.Name = "label启动时刻4";
             this.label启动时刻4.TabIndex = 54;
             // 
-            // comboBox4
+            // comboBox日期星期4
             // 
-            this.comboBox4.FormattingEnabled = true;
-            this.comboBox4.Location = new System.Drawing.Point(130, 186);
-            this.comboBox4.Name = "comboBox4";
-            this.comboBox4.Size = new System.Drawing.Size(95, 20);
-            this.comboBox4.TabIndex = 55;
-            this.comboBox4.TextChanged += new System.EventHandler(this.comboBox4_TextChanged);
+            this.comboBox日期星期4.FormattingEnabled = true;
+            this.comboBox日期星期4.Location = new System.Drawing.Point(130, 186);
+            this.comboBox日期星期4.Name = "comboBox日期星期4";
+            this.comboBox日期星期4.Size = new System.Drawing.Size(95, 20);
+            this.comboBox日期星期4.TabIndex = 55;
+            this.comboBox日期星期4.TextChanged += new System.EventHandler(this.comboBox日期星期4_TextChanged);
             // 
             // comboBox天4
             // 
@@ -3674,14 +3674,14 @@ namespace V51_SETUP
             this.label启动时刻5.Name = "label启动时刻5";
             this.label启动时刻5.TabIndex = 67;
             // 
-            // comboBox5
+            // comboBox日期星期5
             // 
-            this.comboBox5.FormattingEnabled = true;
-            this.comboBox5.Location = new System.Drawing.Point(130, 214);
-            this.comboBox5.Name = "comboBox5";
-            this.comboBox5.Size = new System.Drawing.Size(95, 20);
-            this.comboBox5.TabIndex = 68;
-            this.comboBox5.TextChanged += new System.EventHandler(this.comboBox5_TextChanged);
+            this.comboBox日期星期5.FormattingEnabled = true;
+            this.comboBox日期星期5.Location = new System.Drawing.Point(130, 214);
+            this.comboBox日期星期5.Name = "comboBox日期星期5";
+            this.comboBox日期星期5.Size = new System.Drawing.Size(95, 20);
+            this.comboBox日期星期5.TabIndex = 68;
+            this.comboBox日期星期5.TextChanged += new System.EventHandler(this.comboBox日期星期5_TextChanged);
             // 
             // comboBox天5
             // 

@@ -560,11 +560,11 @@ namespace V51_SETUP
         private System.Windows.Forms.Label label68;
         private System.Windows.Forms.Label label67;
         private System.Windows.Forms.MenuStrip menuStrip1;
-        private System.Windows.Forms.ComboBox comboBox1;
-        private System.Windows.Forms.ComboBox comboBox2;
-        private System.Windows.Forms.ComboBox comboBox3;
-        private System.Windows.Forms.ComboBox comboBox4;
-        private System.Windows.Forms.ComboBox comboBox5;
+        private System.Windows.Forms.ComboBox comboBox日期星期1;
+        private System.Windows.Forms.ComboBox comboBox日期星期2;
+        private System.Windows.Forms.ComboBox comboBox日期星期3;
+        private System.Windows.Forms.ComboBox comboBox日期星期4;
+        private System.Windows.Forms.ComboBox comboBox日期星期5;
         private CheckBox checkBox模拟运行;
         private CheckBox checkBoxM0;
         private GroupBox groupBox更改累积;

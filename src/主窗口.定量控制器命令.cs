@@ -40,7 +40,7 @@ namespace V51_SETUP
 
             if (checkBox禁用1.Checked)
             {
-                if (this.comboBox1.SelectedIndex == 0) T[1, 天] = 0; else T[1, 天] = 128;
+                if (this.comboBox日期星期1.SelectedIndex == 0) T[1, 天] = 0; else T[1, 天] = 128;
 
                 T[1, 时] = 检查数据(23, comboBox时1.Text);
                 if (T[1, 时] > 23)
@@ -68,7 +68,7 @@ namespace V51_SETUP
             else
             {
 
-                if (this.comboBox1.SelectedIndex == 1)
+                if (this.comboBox日期星期1.SelectedIndex == 1)
                 {
                     T[1, 天] = 128;
                     if (this.checkBox星期一1.Checked)
@@ -130,7 +130,7 @@ namespace V51_SETUP
 
             if (checkBox禁用2.Checked)
             {
-                if (this.comboBox2.SelectedIndex == 0) T[2, 天] = 0; else T[2, 天] = 128;
+                if (this.comboBox日期星期2.SelectedIndex == 0) T[2, 天] = 0; else T[2, 天] = 128;
 
                 T[2, 时] = 检查数据(23, comboBox时2.Text);
                 if (T[2, 时] > 23)
@@ -157,7 +157,7 @@ namespace V51_SETUP
             }
             else
             {
-                if (this.comboBox2.SelectedIndex == 1)
+                if (this.comboBox日期星期2.SelectedIndex == 1)
                 {
                     T[2, 天] = 128;
                     if (this.checkBox星期一2.Checked)
@@ -218,7 +218,7 @@ namespace V51_SETUP
 
             if (checkBox禁用3.Checked)
             {
-                if (this.comboBox3.SelectedIndex == 0) T[3, 天] = 0; else T[3, 天] = 128;
+                if (this.comboBox日期星期3.SelectedIndex == 0) T[3, 天] = 0; else T[3, 天] = 128;
 
                 T[3, 时] = 检查数据(23, comboBox时3.Text);
                 if (T[3, 时] > 23)
@@ -245,7 +245,7 @@ namespace V51_SETUP
             }
             else
             {
-                if (this.comboBox3.SelectedIndex == 1)
+                if (this.comboBox日期星期3.SelectedIndex == 1)
                 {
                     T[3, 天] = 128;
                     if (this.checkBox星期一3.Checked)
@@ -306,7 +306,7 @@ namespace V51_SETUP
 
             if (checkBox禁用4.Checked)
             {
-                if (this.comboBox4.SelectedIndex == 0) T[4, 天] = 0; else T[4, 天] = 128;
+                if (this.comboBox日期星期4.SelectedIndex == 0) T[4, 天] = 0; else T[4, 天] = 128;
 
                 T[4, 时] = 检查数据(23, comboBox时4.Text);
                 if (T[4, 时] > 23)
@@ -333,7 +333,7 @@ namespace V51_SETUP
             }
             else
             {
-                if (this.comboBox4.SelectedIndex == 1)
+                if (this.comboBox日期星期4.SelectedIndex == 1)
                 {
                     T[4, 天] = 128;
                     if (this.checkBox星期一4.Checked)
@@ -395,7 +395,7 @@ namespace V51_SETUP
 
             if (checkBox禁用5.Checked)
             {
-                if (this.comboBox5.SelectedIndex == 0) T[5, 天] = 0; else T[5, 天] = 128;
+                if (this.comboBox日期星期5.SelectedIndex == 0) T[5, 天] = 0; else T[5, 天] = 128;
 
                 T[5, 时] = 检查数据(23, comboBox时5.Text);
                 if (T[5, 时] > 23)
@@ -422,7 +422,7 @@ namespace V51_SETUP
             }
             else
             {
-                if (this.comboBox5.SelectedIndex == 1)
+                if (this.comboBox日期星期5.SelectedIndex == 1)
                 {
                     T[5, 天] = 128;
                     if (this.checkBox星期一5.Checked)
@@ -760,11 +760,11 @@ namespace V51_SETUP
 
             for (UInt32 i = 1; i < 6; i++)
             {
-                if ((this.comboBox1.SelectedIndex == 0 && i == 1 && !this.checkBox禁用1.Checked) ||
-                (this.comboBox2.SelectedIndex == 0 && i == 2 && !this.checkBox禁用2.Checked) ||
-                   (this.comboBox3.SelectedIndex == 0 && i == 3 && !this.checkBox禁用3.Checked) ||
-                   (this.comboBox4.SelectedIndex == 0 && i == 4 && !this.checkBox禁用4.Checked) ||
-                   (this.comboBox5.SelectedIndex == 0 && i == 5 && !this.checkBox禁用5.Checked))
+                if ((this.comboBox日期星期1.SelectedIndex == 0 && i == 1 && !this.checkBox禁用1.Checked) ||
+                (this.comboBox日期星期2.SelectedIndex == 0 && i == 2 && !this.checkBox禁用2.Checked) ||
+                   (this.comboBox日期星期3.SelectedIndex == 0 && i == 3 && !this.checkBox禁用3.Checked) ||
+                   (this.comboBox日期星期4.SelectedIndex == 0 && i == 4 && !this.checkBox禁用4.Checked) ||
+                   (this.comboBox日期星期5.SelectedIndex == 0 && i == 5 && !this.checkBox禁用5.Checked))
                     要发送的命令行 += "&BATCH_T" + Convert.ToString(i) + "=" + Convert.ToString(T[i, 天]).PadLeft(2, '0') + " " + Convert.ToString(T[i, 时]).PadLeft(2, '0') + Convert.ToString(T[i, 分]).PadLeft(2, '0');
                 else
                     要发送的命令行 += "&BATCH_T" + Convert.ToString(i) + "=" + Convert.ToString(T[i, 天], 16).PadLeft(2, '0') + " " + Convert.ToString(T[i, 时]).PadLeft(2, '0') + Convert.ToString(T[i, 分]).PadLeft(2, '0');

@@ -454,7 +454,7 @@ namespace V51_SETUP
                             if ((读取数组[17] & 0x80) == 0)
                             {
                                 控制器天11 = (读取数组[17] >> 4) * 10 + (读取数组[17] & 0x0F);
-                                comboBox1.SelectedIndex = 0;
+                                comboBox日期星期1.SelectedIndex = 0;
                             }
                             else
                             {
@@ -464,7 +464,7 @@ namespace V51_SETUP
                                 }
                                 else
                                 {
-                                    comboBox1.SelectedIndex = 1;
+                                    comboBox日期星期1.SelectedIndex = 1;
                                     if ((读取数组[17] & 0x01) > 0) checkBox星期日1.Checked = true;
                                     else checkBox星期日1.Checked = false;
                                     if ((读取数组[17] & 0x02) > 0) checkBox星期六1.Checked = true;
@@ -488,7 +488,7 @@ namespace V51_SETUP
                             if ((读取数组[22] & 0x80) == 0)
                             {
                                 控制器天22 = (读取数组[22] >> 4) * 10 + (读取数组[22] & 0x0F);
-                                comboBox2.SelectedIndex = 0;
+                                comboBox日期星期2.SelectedIndex = 0;
                             }
                             else
                             {
@@ -498,7 +498,7 @@ namespace V51_SETUP
                                 }
                                 else
                                 {
-                                    comboBox2.SelectedIndex = 1;
+                                    comboBox日期星期2.SelectedIndex = 1;
                                     if ((读取数组[22] & 0x01) > 0) checkBox星期日2.Checked = true;
                                     else checkBox星期日2.Checked = false;
                                     if ((读取数组[22] & 0x02) > 0) checkBox星期六2.Checked = true;
@@ -521,7 +521,7 @@ namespace V51_SETUP
                             if ((读取数组[23] & 0x80) == 0)
                             {
                                 控制器天33 = (读取数组[23] >> 4) * 10 + (读取数组[23] & 0x0F);
-                                comboBox3.SelectedIndex = 0;
+                                comboBox日期星期3.SelectedIndex = 0;
                             }
                             else
                             {
@@ -531,7 +531,7 @@ namespace V51_SETUP
                                 }
                                 else
                                 {
-                                    comboBox3.SelectedIndex = 1;
+                                    comboBox日期星期3.SelectedIndex = 1;
                                     if ((读取数组[23] & 0x01) > 0) checkBox星期日3.Checked = true;
                                     else checkBox星期日3.Checked = false;
                                     if ((读取数组[23] & 0x02) > 0) checkBox星期六3.Checked = true;
@@ -554,7 +554,7 @@ namespace V51_SETUP
                             if ((读取数组[28] & 0x80) == 0)
                             {
                                 控制器天44 = (读取数组[28] >> 4) * 10 + (读取数组[28] & 0x0F);
-                                comboBox4.SelectedIndex = 0;
+                                comboBox日期星期4.SelectedIndex = 0;
                             }
                             else
                             {
@@ -568,7 +568,7 @@ namespace V51_SETUP
                                 }
                                 else
                                 {
-                                    comboBox4.SelectedIndex = 1;
+                                    comboBox日期星期4.SelectedIndex = 1;
                                     if ((读取数组[28] & 0x01) > 0) checkBox星期日4.Checked = true;
                                     else checkBox星期日4.Checked = false;
                                     if ((读取数组[28] & 0x02) > 0) checkBox星期六4.Checked = true;
@@ -591,7 +591,7 @@ namespace V51_SETUP
                             if ((读取数组[29] & 0x80) == 0)
                             {
                                 控制器天55 = (读取数组[29] >> 4) * 10 + (读取数组[29] & 0x0F);
-                                comboBox5.SelectedIndex = 0;
+                                comboBox日期星期5.SelectedIndex = 0;
                             }
                             else
                             {
@@ -601,7 +601,7 @@ namespace V51_SETUP
                                 }
                                 else
                                 {
-                                    comboBox5.SelectedIndex = 1;
+                                    comboBox日期星期5.SelectedIndex = 1;
                                     if ((读取数组[29] & 0x01) > 0) checkBox星期日5.Checked = true;
                                     else checkBox星期日5.Checked = false;
                                     if ((读取数组[29] & 0x02) > 0) checkBox星期六5.Checked = true;

@@ -9,9 +9,9 @@ namespace V51_SETUP
 {
     public partial class 主窗口 : Form
     {
-        private void comboBox5_TextChanged(object sender, EventArgs e)
+        private void comboBox日期星期5_TextChanged(object sender, EventArgs e)
         {
-            if (comboBox5.SelectedIndex == 1)
+            if (comboBox日期星期5.SelectedIndex == 1)
             {
                 comboBox天5.SelectedIndex = 0;
                 comboBox天5.Enabled = false;
@@ -41,11 +41,11 @@ namespace V51_SETUP
         {
             if (checkBox禁用1.Checked == true)
             {
-                comboBox1.SelectedIndex = 1;
+                comboBox日期星期1.SelectedIndex = 1;
                 comboBox时1.SelectedIndex = 0;
                 comboBox分1.SelectedIndex = 0;
                 comboBox天1.SelectedIndex = 0;
-                comboBox1.Enabled = false;
+                comboBox日期星期1.Enabled = false;
                 comboBox时1.Enabled = false;
                 comboBox分1.Enabled = false;
                 comboBox天1.Enabled = false;
@@ -59,7 +59,7 @@ namespace V51_SETUP
             }
             else
             {
-                comboBox1.Enabled = true;
+                comboBox日期星期1.Enabled = true;
                 comboBox时1.Enabled = true;
                 comboBox分1.Enabled = true;
                 checkBox星期日1.Enabled = true;
@@ -76,11 +76,11 @@ namespace V51_SETUP
         {
             if (checkBox禁用2.Checked == true)
             {
-                comboBox2.SelectedIndex = 1;
+                comboBox日期星期2.SelectedIndex = 1;
                 comboBox时2.SelectedIndex = 0;
                 comboBox分2.SelectedIndex = 0;
                 comboBox天2.SelectedIndex = 0;
-                comboBox2.Enabled = false;
+                comboBox日期星期2.Enabled = false;
                 comboBox时2.Enabled = false;
                 comboBox分2.Enabled = false;
                 comboBox天2.Enabled = false;
@@ -94,7 +94,7 @@ namespace V51_SETUP
             }
             else
             {
-                comboBox2.Enabled = true;
+                comboBox日期星期2.Enabled = true;
                 comboBox时2.Enabled = true;
                 comboBox分2.Enabled = true;
                 checkBox星期日2.Enabled = true;
@@ -111,11 +111,11 @@ namespace V51_SETUP
         {
             if (checkBox禁用3.Checked == true)
             {
-                comboBox3.SelectedIndex = 1;
+                comboBox日期星期3.SelectedIndex = 1;
                 comboBox时3.SelectedIndex = 0;
                 comboBox分3.SelectedIndex = 0;
                 comboBox天3.SelectedIndex = 0;
-                comboBox3.Enabled = false;
+                comboBox日期星期3.Enabled = false;
                 comboBox时3.Enabled = false;
                 comboBox分3.Enabled = false;
                 comboBox天3.Enabled = false;
@@ -129,7 +129,7 @@ namespace V51_SETUP
             }
             else
             {
-                comboBox3.Enabled = true;
+                comboBox日期星期3.Enabled = true;
                 comboBox时3.Enabled = true;
                 comboBox分3.Enabled = true;
                 checkBox星期日3.Enabled = true;
@@ -146,11 +146,11 @@ namespace V51_SETUP
         {
             if (checkBox禁用4.Checked == true)
             {
-                comboBox4.SelectedIndex = 1;
+                comboBox日期星期4.SelectedIndex = 1;
                 comboBox时4.SelectedIndex = 0;
                 comboBox分4.SelectedIndex = 0;
                 comboBox天4.SelectedIndex = 0;
-                comboBox4.Enabled = false;
+                comboBox日期星期4.Enabled = false;
                 comboBox时4.Enabled = false;
                 comboBox分4.Enabled = false;
                 comboBox天4.Enabled = false;
@@ -164,7 +164,7 @@ namespace V51_SETUP
             }
             else
             {
-                comboBox4.Enabled = true;
+                comboBox日期星期4.Enabled = true;
                 comboBox时4.Enabled = true;
                 comboBox分4.Enabled = true;
                 checkBox星期日4.Enabled = true;
@@ -181,11 +181,11 @@ namespace V51_SETUP
         {
             if (checkBox禁用5.Checked == true)
             {
-                comboBox5.SelectedIndex = 1;
+                comboBox日期星期5.SelectedIndex = 1;
                 comboBox时5.SelectedIndex = 0;
                 comboBox分5.SelectedIndex = 0;
                 comboBox天5.SelectedIndex = 0;
-                comboBox5.Enabled = false;
+                comboBox日期星期5.Enabled = false;
                 comboBox时5.Enabled = false;
                 comboBox分5.Enabled = false;
                 comboBox天5.Enabled = false;
@@ -199,7 +199,7 @@ namespace V51_SETUP
             }
             else
             {
-                comboBox5.Enabled = true;
+                comboBox日期星期5.Enabled = true;
                 comboBox时5.Enabled = true;
                 comboBox分5.Enabled = true;
                 checkBox星期日5.Enabled = true;

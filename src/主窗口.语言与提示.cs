@@ -417,24 +417,24 @@ namespace V51_SETUP
 
             // Unlike the lists above, these five lists do not keep their selection. Every relabel
             // resets them to index 1, which is row 174.
-            this.comboBox1.Items.Clear();
-            this.comboBox2.Items.Clear();
-            this.comboBox3.Items.Clear();
-            this.comboBox4.Items.Clear();
-            this.comboBox5.Items.Clear();
+            this.comboBox日期星期1.Items.Clear();
+            this.comboBox日期星期2.Items.Clear();
+            this.comboBox日期星期3.Items.Clear();
+            this.comboBox日期星期4.Items.Clear();
+            this.comboBox日期星期5.Items.Clear();
             for (uint m = 0; m < 2; m++)
             {
-                this.comboBox1.Items.Add(语言包[173 + m, 语言]);
-                this.comboBox2.Items.Add(语言包[173 + m, 语言]);
-                this.comboBox3.Items.Add(语言包[173 + m, 语言]);
-                this.comboBox4.Items.Add(语言包[173 + m, 语言]);
-                this.comboBox5.Items.Add(语言包[173 + m, 语言]);
+                this.comboBox日期星期1.Items.Add(语言包[173 + m, 语言]);
+                this.comboBox日期星期2.Items.Add(语言包[173 + m, 语言]);
+                this.comboBox日期星期3.Items.Add(语言包[173 + m, 语言]);
+                this.comboBox日期星期4.Items.Add(语言包[173 + m, 语言]);
+                this.comboBox日期星期5.Items.Add(语言包[173 + m, 语言]);
             }
-            this.comboBox1.SelectedIndex = 1;
-            this.comboBox2.SelectedIndex = 1;
-            this.comboBox3.SelectedIndex = 1;
-            this.comboBox4.SelectedIndex = 1;
-            this.comboBox5.SelectedIndex = 1;
+            this.comboBox日期星期1.SelectedIndex = 1;
+            this.comboBox日期星期2.SelectedIndex = 1;
+            this.comboBox日期星期3.SelectedIndex = 1;
+            this.comboBox日期星期4.SelectedIndex = 1;
+            this.comboBox日期星期5.SelectedIndex = 1;
 
 
             this.label触发方式.Text = 语言包[175, 语言];

@@ -143,12 +143,12 @@ namespace V51_SETUP.Tests
                 for (int i = 1; i <= 5; i++) Assert.True(w.F<CheckBox>("checkBox禁用" + i).Checked);
 
                 w.F<CheckBox>("checkBox禁用1").Checked = false;
-                设定(w.F<ComboBox>("comboBox1"), 0);
+                设定(w.F<ComboBox>("comboBox日期星期1"), 0);
                 设定(w.F<ComboBox>("comboBox天1"), 15);
                 设定(w.F<ComboBox>("comboBox时1"), 9);
                 设定(w.F<ComboBox>("comboBox分1"), 30);
                 w.F<CheckBox>("checkBox禁用2").Checked = false;
-                设定(w.F<ComboBox>("comboBox2"), 1);
+                设定(w.F<ComboBox>("comboBox日期星期2"), 1);
                 foreach (string day in new[] { "一", "三", "日" }) w.F<CheckBox>("checkBox星期" + day + "2").Checked = true;
                 设定(w.F<ComboBox>("comboBox时2"), 7);
                 设定(w.F<ComboBox>("comboBox分2"), 5);
@@ -170,7 +170,7 @@ namespace V51_SETUP.Tests
                 Assert.Equal(15, w.F<ComboBox>("comboBox天1").SelectedIndex);
                 Assert.Equal("9", w.C("comboBox时1").Text);
                 Assert.Equal("30", w.C("comboBox分1").Text);
-                Assert.Equal(1, w.F<ComboBox>("comboBox2").SelectedIndex);
+                Assert.Equal(1, w.F<ComboBox>("comboBox日期星期2").SelectedIndex);
                 Assert.True(w.F<CheckBox>("checkBox星期一2").Checked);
                 Assert.False(w.F<CheckBox>("checkBox星期二2").Checked);
                 Assert.Equal(3, w.F<ComboBox>("comboBox月8").SelectedIndex);
@@ -193,19 +193,19 @@ namespace V51_SETUP.Tests
             using (窗口 w = new 窗口())
             {
                 选页(w, 2);
-                设定(w.F<ComboBox>("comboBox3"), 0);
+                设定(w.F<ComboBox>("comboBox日期星期3"), 0);
                 Assert.True(w.C("comboBox天3").Enabled);
                 Assert.False(w.C("checkBox星期五3").Enabled);
-                设定(w.F<ComboBox>("comboBox3"), 1);
+                设定(w.F<ComboBox>("comboBox日期星期3"), 1);
                 Assert.False(w.C("comboBox天3").Enabled);
                 Assert.True(w.C("checkBox星期五3").Enabled);
 
                 w.F<CheckBox>("checkBox禁用3").Checked = true;
-                Assert.False(w.C("comboBox3").Enabled);
+                Assert.False(w.C("comboBox日期星期3").Enabled);
                 Assert.False(w.C("comboBox时3").Enabled);
                 Assert.False(w.C("checkBox星期五3").Enabled);
                 w.F<CheckBox>("checkBox禁用3").Checked = false;
-                Assert.True(w.C("comboBox3").Enabled);
+                Assert.True(w.C("comboBox日期星期3").Enabled);
                 Assert.True(w.C("checkBox星期五3").Enabled);
 
                 设定(w.F<ComboBox>("comboBox月7"), 5);
