@@ -340,19 +340,19 @@ namespace V51_SETUP
     //读数据：MODBUS_RTU_READ_COM(地址码=1,功能码=3,起始寄存器=62,读出数量=1）
     private Byte[] MODBUS_RTU_READ_COM(ushort 地址码, ushort 功能码, ushort 起始寄存器, ushort 寄存器数量)
     {
-      Byte[] MMODBUS_READ = new Byte[8];
-      MMODBUS_READ[0] = Convert.ToByte(地址码);
-      MMODBUS_READ[1] = Convert.ToByte(功能码);
+      Byte[] MODBUS_READ = new Byte[8];
+      MODBUS_READ[0] = Convert.ToByte(地址码);
+      MODBUS_READ[1] = Convert.ToByte(功能码);
       byte[] 兼容字节 = BitConverter.GetBytes(起始寄存器 - 1);
-      MMODBUS_READ[2] = 兼容字节[1];
-      MMODBUS_READ[3] = 兼容字节[0];
+      MODBUS_READ[2] = 兼容字节[1];
+      MODBUS_READ[3] = 兼容字节[0];
       兼容字节 = BitConverter.GetBytes(寄存器数量);
-      MMODBUS_READ[4] = 兼容字节[1];
-      MMODBUS_READ[5] = 兼容字节[0];
-      byte[] CRC = this.CRC16(MMODBUS_READ, 6);
-      MMODBUS_READ[6] = CRC[1];
-      MMODBUS_READ[7] = CRC[0];
-      return MMODBUS_READ;
+      MODBUS_READ[4] = 兼容字节[1];
+      MODBUS_READ[5] = 兼容字节[0];
+      byte[] CRC = this.CRC16(MODBUS_READ, 6);
+      MODBUS_READ[6] = CRC[1];
+      MODBUS_READ[7] = CRC[0];
+      return MODBUS_READ;
     }
     private Byte[,] MODBUS_RTU_PARSING(Byte[] 要解析的数据)
     {

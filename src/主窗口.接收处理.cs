@@ -435,25 +435,25 @@ namespace V51_SETUP
                         }
                         else
                         {
-                            int 控制器年 = (读取数组[4] >> 4) * 10 + (读取数组[4] & 0x0F);
-                            int 控制器月 = (读取数组[3] >> 4) * 10 + (读取数组[3] & 0x0F);
-                            int 控制器天1 = (读取数组[6] >> 4) * 10 + (读取数组[6] & 0x0F);
-                            int 控制器月1 = (读取数组[5] >> 4) * 10 + (读取数组[5] & 0x0F);
-                            int 控制器天2 = (读取数组[8] >> 4) * 10 + (读取数组[8] & 0x0F);
-                            int 控制器月2 = (读取数组[7] >> 4) * 10 + (读取数组[7] & 0x0F);
-                            int 控制器天3 = (读取数组[10] >> 4) * 10 + (读取数组[10] & 0x0F);
-                            int 控制器月3 = (读取数组[9] >> 4) * 10 + (读取数组[9] & 0x0F);
-                            int 控制器天4 = (读取数组[12] >> 4) * 10 + (读取数组[12] & 0x0F);
-                            int 控制器月4 = (读取数组[11] >> 4) * 10 + (读取数组[11] & 0x0F);
-                            int 控制器天5 = (读取数组[14] >> 4) * 10 + (读取数组[14] & 0x0F);
-                            int 控制器月5 = (读取数组[13] >> 4) * 10 + (读取数组[13] & 0x0F);
-                            int 采样位置 = 读取数组[16];
+                            int 控制器分8 = (读取数组[4] >> 4) * 10 + (读取数组[4] & 0x0F);
+                            int 控制器时8 = (读取数组[3] >> 4) * 10 + (读取数组[3] & 0x0F);
+                            int 控制器天8 = (读取数组[6] >> 4) * 10 + (读取数组[6] & 0x0F);
+                            int 控制器月8 = (读取数组[5] >> 4) * 10 + (读取数组[5] & 0x0F);
+                            int 控制器分6 = (读取数组[8] >> 4) * 10 + (读取数组[8] & 0x0F);
+                            int 控制器时6 = (读取数组[7] >> 4) * 10 + (读取数组[7] & 0x0F);
+                            int 控制器天6 = (读取数组[10] >> 4) * 10 + (读取数组[10] & 0x0F);
+                            int 控制器月6 = (读取数组[9] >> 4) * 10 + (读取数组[9] & 0x0F);
+                            int 控制器分7 = (读取数组[12] >> 4) * 10 + (读取数组[12] & 0x0F);
+                            int 控制器时7 = (读取数组[11] >> 4) * 10 + (读取数组[11] & 0x0F);
+                            int 控制器天7 = (读取数组[14] >> 4) * 10 + (读取数组[14] & 0x0F);
+                            int 控制器月7 = (读取数组[13] >> 4) * 10 + (读取数组[13] & 0x0F);
+                            int 控制器状态 = 读取数组[16];
                             int 控制器分1 = (读取数组[15] >> 4) * 10 + (读取数组[15] & 0x0F);
                             int 控制器时1 = (读取数组[18] >> 4) * 10 + (读取数组[18] & 0x0F);
-                            int 控制器天11 = 0;
+                            int 控制器天1 = 0;
                             if ((读取数组[17] & 0x80) == 0)
                             {
-                                控制器天11 = (读取数组[17] >> 4) * 10 + (读取数组[17] & 0x0F);
+                                控制器天1 = (读取数组[17] >> 4) * 10 + (读取数组[17] & 0x0F);
                                 comboBox日期星期1.SelectedIndex = 0;
                             }
                             else
@@ -484,10 +484,10 @@ namespace V51_SETUP
                             }
                             int 控制器分2 = (读取数组[20] >> 4) * 10 + (读取数组[20] & 0x0F);
                             int 控制器时2 = (读取数组[19] >> 4) * 10 + (读取数组[19] & 0x0F);
-                            int 控制器天22 = 0;
+                            int 控制器天2 = 0;
                             if ((读取数组[22] & 0x80) == 0)
                             {
-                                控制器天22 = (读取数组[22] >> 4) * 10 + (读取数组[22] & 0x0F);
+                                控制器天2 = (读取数组[22] >> 4) * 10 + (读取数组[22] & 0x0F);
                                 comboBox日期星期2.SelectedIndex = 0;
                             }
                             else
@@ -515,12 +515,12 @@ namespace V51_SETUP
                                     else checkBox星期一2.Checked = false;
                                 }
                             }
-                            int 采样结束 = (读取数组[21] >> 4) * 10 + (读取数组[21] & 0x0F);
-                            int 控制器分3 = (读取数组[24] >> 4) * 10 + (读取数组[24] & 0x0F);
-                            int 控制器天33 = 0;
+                            int 控制器分3 = (读取数组[21] >> 4) * 10 + (读取数组[21] & 0x0F);
+                            int 控制器时3 = (读取数组[24] >> 4) * 10 + (读取数组[24] & 0x0F);
+                            int 控制器天3 = 0;
                             if ((读取数组[23] & 0x80) == 0)
                             {
-                                控制器天33 = (读取数组[23] >> 4) * 10 + (读取数组[23] & 0x0F);
+                                控制器天3 = (读取数组[23] >> 4) * 10 + (读取数组[23] & 0x0F);
                                 comboBox日期星期3.SelectedIndex = 0;
                             }
                             else
@@ -548,12 +548,12 @@ namespace V51_SETUP
                                     else checkBox星期一3.Checked = false;
                                 }
                             }
-                            int 结束位置 = (读取数组[26] >> 4) * 10 + (读取数组[26] & 0x0F);
-                            int 控制器分4 = (读取数组[25] >> 4) * 10 + (读取数组[25] & 0x0F);
-                            int 控制器天44 = 0;
+                            int 控制器分4 = (读取数组[26] >> 4) * 10 + (读取数组[26] & 0x0F);
+                            int 控制器时4 = (读取数组[25] >> 4) * 10 + (读取数组[25] & 0x0F);
+                            int 控制器天4 = 0;
                             if ((读取数组[28] & 0x80) == 0)
                             {
-                                控制器天44 = (读取数组[28] >> 4) * 10 + (读取数组[28] & 0x0F);
+                                控制器天4 = (读取数组[28] >> 4) * 10 + (读取数组[28] & 0x0F);
                                 comboBox日期星期4.SelectedIndex = 0;
                             }
                             else
@@ -587,10 +587,10 @@ namespace V51_SETUP
                             }
                             int 控制器分5 = (读取数组[27] >> 4) * 10 + (读取数组[27] & 0x0F);
                             int 控制器时5 = (读取数组[30] >> 4) * 10 + (读取数组[30] & 0x0F);
-                            int 控制器天55 = (读取数组[29] >> 4) * 10 + (读取数组[29] & 0x0F);
+                            int 控制器天5 = (读取数组[29] >> 4) * 10 + (读取数组[29] & 0x0F);
                             if ((读取数组[29] & 0x80) == 0)
                             {
-                                控制器天55 = (读取数组[29] >> 4) * 10 + (读取数组[29] & 0x0F);
+                                控制器天5 = (读取数组[29] >> 4) * 10 + (读取数组[29] & 0x0F);
                                 comboBox日期星期5.SelectedIndex = 0;
                             }
                             else
@@ -625,49 +625,49 @@ namespace V51_SETUP
                             c[3] = 读取数组[33];
                             float 定量控制器定量 = BitConverter.ToSingle(c, 0);
                             textBox定量控制器定量设定.Text = Convert.ToString(定量控制器定量);
-                            if (控制器月1 < 13)
+                            if (控制器月8 < 13)
                             {
-                                comboBox月8.SelectedIndex = 控制器月1;
+                                comboBox月8.SelectedIndex = 控制器月8;
                             }
-                            if (控制器天1 < 32)
+                            if (控制器天8 < 32)
                             {
-                                comboBox天8.SelectedIndex = 控制器天1;
+                                comboBox天8.SelectedIndex = 控制器天8;
                                 checkBox禁用8.Checked = false;
                             }
                             else checkBox禁用8.Checked = true;
-                            comboBox时8.Text = Convert.ToString(控制器月);
-                            comboBox分8.Text = Convert.ToString(控制器年);
-                            if (控制器月3 < 13)
+                            comboBox时8.Text = Convert.ToString(控制器时8);
+                            comboBox分8.Text = Convert.ToString(控制器分8);
+                            if (控制器月6 < 13)
                             {
-                                comboBox月6.SelectedIndex = 控制器月3;
+                                comboBox月6.SelectedIndex = 控制器月6;
                                 checkBox禁用6.Checked = false;
                             }
                             else checkBox禁用6.Checked = true;
-                            if (控制器天3 < 32)
+                            if (控制器天6 < 32)
                             {
-                                comboBox天6.SelectedIndex = 控制器天3;
+                                comboBox天6.SelectedIndex = 控制器天6;
                                 checkBox禁用6.Checked = false;
                             }
                             else checkBox禁用6.Checked = true;
-                            comboBox时6.Text = Convert.ToString(控制器月2);
-                            comboBox分6.Text = Convert.ToString(控制器天2);
-                            if (控制器月5 < 13)
+                            comboBox时6.Text = Convert.ToString(控制器时6);
+                            comboBox分6.Text = Convert.ToString(控制器分6);
+                            if (控制器月7 < 13)
                             {
-                                comboBox月7.SelectedIndex = 控制器月5;
+                                comboBox月7.SelectedIndex = 控制器月7;
                                 checkBox禁用7.Checked = false;
                             }
                             else checkBox禁用7.Checked = true;
-                            if (控制器天5 < 32)
+                            if (控制器天7 < 32)
                             {
-                                comboBox天7.SelectedIndex = 控制器天5;
+                                comboBox天7.SelectedIndex = 控制器天7;
                                 checkBox禁用7.Checked = false;
                             }
                             else checkBox禁用7.Checked = true;
-                            comboBox时7.Text = Convert.ToString(控制器月4);
-                            comboBox分7.Text = Convert.ToString(控制器天4);
-                            if (控制器天11 < 32)
+                            comboBox时7.Text = Convert.ToString(控制器时7);
+                            comboBox分7.Text = Convert.ToString(控制器分7);
+                            if (控制器天1 < 32)
                             {
-                                comboBox天1.SelectedIndex = 控制器天11;
+                                comboBox天1.SelectedIndex = 控制器天1;
                             }
                             else
                             {
@@ -675,9 +675,9 @@ namespace V51_SETUP
                             }
                             comboBox时1.Text = Convert.ToString(控制器时1);
                             comboBox分1.Text = Convert.ToString(控制器分1);
-                            if (控制器天22 < 32)
+                            if (控制器天2 < 32)
                             {
-                                comboBox天2.SelectedIndex = 控制器天22;
+                                comboBox天2.SelectedIndex = 控制器天2;
                             }
                             else
                             {
@@ -685,29 +685,29 @@ namespace V51_SETUP
                             }
                             comboBox时2.Text = Convert.ToString(控制器时2);
                             comboBox分2.Text = Convert.ToString(控制器分2);
-                            if (控制器天33 < 32)
+                            if (控制器天3 < 32)
                             {
-                                comboBox天3.SelectedIndex = 控制器天33;
+                                comboBox天3.SelectedIndex = 控制器天3;
                             }
                             else
                             {
                                 comboBox天3.SelectedIndex = 0;
                             }
-                            comboBox时3.Text = Convert.ToString(控制器分3);
-                            comboBox分3.Text = Convert.ToString(采样结束);
-                            if (控制器天44 < 32)
+                            comboBox时3.Text = Convert.ToString(控制器时3);
+                            comboBox分3.Text = Convert.ToString(控制器分3);
+                            if (控制器天4 < 32)
                             {
-                                comboBox天4.SelectedIndex = 控制器天44;
+                                comboBox天4.SelectedIndex = 控制器天4;
                             }
                             else
                             {
                                 comboBox天4.SelectedIndex = 0;
                             }
-                            comboBox时4.Text = Convert.ToString(控制器分4);
-                            comboBox分4.Text = Convert.ToString(结束位置);
-                            if (控制器天55 < 32)
+                            comboBox时4.Text = Convert.ToString(控制器时4);
+                            comboBox分4.Text = Convert.ToString(控制器分4);
+                            if (控制器天5 < 32)
                             {
-                                comboBox天5.SelectedIndex = 控制器天55;
+                                comboBox天5.SelectedIndex = 控制器天5;
                             }
                             else
                             {
@@ -715,8 +715,8 @@ namespace V51_SETUP
                             }
                             comboBox时5.Text = Convert.ToString(控制器时5);
                             comboBox分5.Text = Convert.ToString(控制器分5);
-                            comboBox定量控制器使能.SelectedIndex = 1 & (采样位置 >> 3);
-                            comboBox定量控制器启停.SelectedIndex = 1 & (采样位置 >> 2);
+                            comboBox定量控制器使能.SelectedIndex = 1 & (控制器状态 >> 3);
+                            comboBox定量控制器启停.SelectedIndex = 1 & (控制器状态 >> 2);
 
                             if (开始复制)
                             {

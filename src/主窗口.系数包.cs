@@ -9,7 +9,7 @@ namespace V51_SETUP
         private void 排序流速系数()
         {
             float temp;
-            float temp_liusu = 0;
+            float 截面积 = 0;
 
             //下面如果口径为空将提示出错，不生成数据包
             //===============================
@@ -21,26 +21,26 @@ namespace V51_SETUP
             }
             else
             {
-                temp_liusu = Convert.ToSingle(textBox口径.Text);//口径
-                temp_liusu = temp_liusu * temp_liusu * 3.1415927f / 4f / 1000000f;//计算截面积
+                截面积 = Convert.ToSingle(textBox口径.Text);//口径
+                截面积 = 截面积 * 截面积 * 3.1415927f / 4f / 1000000f;//计算截面积
             }
             //===============================
 
-            流速点数组[0] = Convert.ToSingle(textBox流速1.Text) / temp_liusu / 3600f;
-            流速点数组[1] = Convert.ToSingle(textBox流速2.Text) / temp_liusu / 3600f;
-            流速点数组[2] = Convert.ToSingle(textBox流速3.Text) / temp_liusu / 3600f;
-            流速点数组[3] = Convert.ToSingle(textBox流速4.Text) / temp_liusu / 3600f;
-            流速点数组[4] = Convert.ToSingle(textBox流速5.Text) / temp_liusu / 3600f;
-            流速点数组[5] = Convert.ToSingle(textBox流速6.Text) / temp_liusu / 3600f;
-            流速点数组[6] = Convert.ToSingle(textBox流速7.Text) / temp_liusu / 3600f;
-            流速点数组[7] = Convert.ToSingle(textBox流速8.Text) / temp_liusu / 3600f;
-            流速点数组[8] = Convert.ToSingle(textBox流速9.Text) / temp_liusu / 3600f;
-            流速点数组[9] = Convert.ToSingle(textBox流速10.Text) / temp_liusu / 3600f;
-            流速点数组[10] = Convert.ToSingle(textBox流速11.Text) / temp_liusu / 3600f;
-            流速点数组[11] = Convert.ToSingle(textBox流速12.Text) / temp_liusu / 3600f;
-            流速点数组[12] = Convert.ToSingle(textBox流速13.Text) / temp_liusu / 3600f;
-            流速点数组[13] = Convert.ToSingle(textBox流速14.Text) / temp_liusu / 3600f;
-            流速点数组[14] = Convert.ToSingle(textBox流速15.Text) / temp_liusu / 3600f;
+            流速点数组[0] = Convert.ToSingle(textBox流速1.Text) / 截面积 / 3600f;
+            流速点数组[1] = Convert.ToSingle(textBox流速2.Text) / 截面积 / 3600f;
+            流速点数组[2] = Convert.ToSingle(textBox流速3.Text) / 截面积 / 3600f;
+            流速点数组[3] = Convert.ToSingle(textBox流速4.Text) / 截面积 / 3600f;
+            流速点数组[4] = Convert.ToSingle(textBox流速5.Text) / 截面积 / 3600f;
+            流速点数组[5] = Convert.ToSingle(textBox流速6.Text) / 截面积 / 3600f;
+            流速点数组[6] = Convert.ToSingle(textBox流速7.Text) / 截面积 / 3600f;
+            流速点数组[7] = Convert.ToSingle(textBox流速8.Text) / 截面积 / 3600f;
+            流速点数组[8] = Convert.ToSingle(textBox流速9.Text) / 截面积 / 3600f;
+            流速点数组[9] = Convert.ToSingle(textBox流速10.Text) / 截面积 / 3600f;
+            流速点数组[10] = Convert.ToSingle(textBox流速11.Text) / 截面积 / 3600f;
+            流速点数组[11] = Convert.ToSingle(textBox流速12.Text) / 截面积 / 3600f;
+            流速点数组[12] = Convert.ToSingle(textBox流速13.Text) / 截面积 / 3600f;
+            流速点数组[13] = Convert.ToSingle(textBox流速14.Text) / 截面积 / 3600f;
+            流速点数组[14] = Convert.ToSingle(textBox流速15.Text) / 截面积 / 3600f;
             //===============================
             流速系数数组[0] = Convert.ToSingle(textBox流速系数1.Text);
             流速系数数组[1] = Convert.ToSingle(textBox流速系数2.Text);
@@ -137,57 +137,57 @@ namespace V51_SETUP
         }
         private void 解析流速修正系数()
         {
-            float temp_liusu;
+            float 截面积;
 
-            temp_liusu = Convert.ToSingle(textBox口径.Text);//口径
-            temp_liusu = temp_liusu * temp_liusu * 3.1415927f / 4f / 1000000f;//计算截面积
+            截面积 = Convert.ToSingle(textBox口径.Text);//口径
+            截面积 = 截面积 * 截面积 * 3.1415927f / 4f / 1000000f;//计算截面积
 
             textBox流速修正点数.Text = Convert.ToString(数据包[2]);
 
             textBox流速系数1.Text = Convert.ToString(BitConverter.ToSingle(数据包, 4));
-            textBox流速1.Text = Convert.ToString(BitConverter.ToSingle(数据包, 8) * temp_liusu * 3600f);
+            textBox流速1.Text = Convert.ToString(BitConverter.ToSingle(数据包, 8) * 截面积 * 3600f);
 
             textBox流速系数2.Text = Convert.ToString(BitConverter.ToSingle(数据包, 12));
-            textBox流速2.Text = Convert.ToString(BitConverter.ToSingle(数据包, 16) * temp_liusu * 3600f);
+            textBox流速2.Text = Convert.ToString(BitConverter.ToSingle(数据包, 16) * 截面积 * 3600f);
 
             textBox流速系数3.Text = Convert.ToString(BitConverter.ToSingle(数据包, 20));
-            textBox流速3.Text = Convert.ToString(BitConverter.ToSingle(数据包, 24) * temp_liusu * 3600f);
+            textBox流速3.Text = Convert.ToString(BitConverter.ToSingle(数据包, 24) * 截面积 * 3600f);
 
             textBox流速系数4.Text = Convert.ToString(BitConverter.ToSingle(数据包, 28));
-            textBox流速4.Text = Convert.ToString(BitConverter.ToSingle(数据包, 32) * temp_liusu * 3600f);
+            textBox流速4.Text = Convert.ToString(BitConverter.ToSingle(数据包, 32) * 截面积 * 3600f);
 
             textBox流速系数5.Text = Convert.ToString(BitConverter.ToSingle(数据包, 36));
-            textBox流速5.Text = Convert.ToString(BitConverter.ToSingle(数据包, 40) * temp_liusu * 3600f);
+            textBox流速5.Text = Convert.ToString(BitConverter.ToSingle(数据包, 40) * 截面积 * 3600f);
 
             textBox流速系数6.Text = Convert.ToString(BitConverter.ToSingle(数据包, 44));
-            textBox流速6.Text = Convert.ToString(BitConverter.ToSingle(数据包, 48) * temp_liusu * 3600f);
+            textBox流速6.Text = Convert.ToString(BitConverter.ToSingle(数据包, 48) * 截面积 * 3600f);
 
             textBox流速系数7.Text = Convert.ToString(BitConverter.ToSingle(数据包, 52));
-            textBox流速7.Text = Convert.ToString(BitConverter.ToSingle(数据包, 56) * temp_liusu * 3600f);
+            textBox流速7.Text = Convert.ToString(BitConverter.ToSingle(数据包, 56) * 截面积 * 3600f);
 
             textBox流速系数8.Text = Convert.ToString(BitConverter.ToSingle(数据包, 60));
-            textBox流速8.Text = Convert.ToString(BitConverter.ToSingle(数据包, 64) * temp_liusu * 3600f);
+            textBox流速8.Text = Convert.ToString(BitConverter.ToSingle(数据包, 64) * 截面积 * 3600f);
 
             textBox流速系数9.Text = Convert.ToString(BitConverter.ToSingle(数据包, 68));
-            textBox流速9.Text = Convert.ToString(BitConverter.ToSingle(数据包, 72) * temp_liusu * 3600f);
+            textBox流速9.Text = Convert.ToString(BitConverter.ToSingle(数据包, 72) * 截面积 * 3600f);
 
             textBox流速系数10.Text = Convert.ToString(BitConverter.ToSingle(数据包, 76));
-            textBox流速10.Text = Convert.ToString(BitConverter.ToSingle(数据包, 80) * temp_liusu * 3600f);
+            textBox流速10.Text = Convert.ToString(BitConverter.ToSingle(数据包, 80) * 截面积 * 3600f);
 
             textBox流速系数11.Text = Convert.ToString(BitConverter.ToSingle(数据包, 84));
-            textBox流速11.Text = Convert.ToString(BitConverter.ToSingle(数据包, 88) * temp_liusu * 3600f);
+            textBox流速11.Text = Convert.ToString(BitConverter.ToSingle(数据包, 88) * 截面积 * 3600f);
 
             textBox流速系数12.Text = Convert.ToString(BitConverter.ToSingle(数据包, 92));
-            textBox流速12.Text = Convert.ToString(BitConverter.ToSingle(数据包, 96) * temp_liusu * 3600f);
+            textBox流速12.Text = Convert.ToString(BitConverter.ToSingle(数据包, 96) * 截面积 * 3600f);
 
             textBox流速系数13.Text = Convert.ToString(BitConverter.ToSingle(数据包, 100));
-            textBox流速13.Text = Convert.ToString(BitConverter.ToSingle(数据包, 104) * temp_liusu * 3600f);
+            textBox流速13.Text = Convert.ToString(BitConverter.ToSingle(数据包, 104) * 截面积 * 3600f);
 
             textBox流速系数14.Text = Convert.ToString(BitConverter.ToSingle(数据包, 108));
-            textBox流速14.Text = Convert.ToString(BitConverter.ToSingle(数据包, 112) * temp_liusu * 3600f);
+            textBox流速14.Text = Convert.ToString(BitConverter.ToSingle(数据包, 112) * 截面积 * 3600f);
 
             textBox流速系数15.Text = Convert.ToString(BitConverter.ToSingle(数据包, 116));
-            textBox流速15.Text = Convert.ToString(BitConverter.ToSingle(数据包, 120) * temp_liusu * 3600f);
+            textBox流速15.Text = Convert.ToString(BitConverter.ToSingle(数据包, 120) * 截面积 * 3600f);
 
             textBox写入次数.Text = Convert.ToString(BitConverter.ToUInt16(数据包, 126));
         }        /// <summary>
