@@ -304,7 +304,7 @@ namespace V51_SETUP
        -----------------------------------------------------------------------*/
       Byte[] MODBUS_WRITE_REGS = new Byte[9 + 寄存器数量 * 2];
       MODBUS_WRITE_REGS[0] = Convert.ToByte(地址码);
-      MODBUS_WRITE_REGS[1] = Convert.ToByte(16);
+      MODBUS_WRITE_REGS[1] = 16;
       byte[] 起始兼容字节 = BitConverter.GetBytes(起始寄存器 - 1);
       MODBUS_WRITE_REGS[2] = 起始兼容字节[1];
       MODBUS_WRITE_REGS[3] = 起始兼容字节[0];
@@ -325,7 +325,7 @@ namespace V51_SETUP
     {
       Byte[] MODBUS_WRITE_REG = new Byte[8];
       MODBUS_WRITE_REG[0] = Convert.ToByte(地址码);
-      MODBUS_WRITE_REG[1] = Convert.ToByte(6);
+      MODBUS_WRITE_REG[1] = 6;
       byte[] 起始兼容字节 = BitConverter.GetBytes(写入寄存器 - 1);
       MODBUS_WRITE_REG[2] = 起始兼容字节[1];
       MODBUS_WRITE_REG[3] = 起始兼容字节[0];
@@ -372,11 +372,10 @@ namespace V51_SETUP
       Byte CL = 0xA0;
       Byte IexCLast;
       Byte dosav;
-      Byte[] ptr = data;
       int i, j;
       for (i = 0; i < len; i++)
       {
-        CRCLO = (Byte)(CRCLO ^ ptr[i]);
+        CRCLO = (Byte)(CRCLO ^ data[i]);
         for (j = 0; j <= 7; j++)
         {
           IexCLast = CRCHI;
@@ -435,7 +434,7 @@ namespace V51_SETUP
       char[] array = new char[this.串口.BaudRate / 38];
       for (int i = 0; i < array.Length; i++)
         array[i] = '\r';
-      this.串口.Write(array, 0, this.串口.BaudRate / 38);
+      this.串口.Write(array, 0, array.Length);
       this.延时(300, "发送ESN", 5);
     }
     private void button读出_Click(object sender, EventArgs e)
@@ -493,7 +492,7 @@ namespace V51_SETUP
       int 合法点数 = 0;
       for (int i = 0; i < 13; i++)
       {
-        if (this.流量点数组[i] > (float)0 && this.系数数组[i] > (float)0 && this.系数数组[i] < (float)2)
+        if (this.流量点数组[i] > 0 && this.系数数组[i] > 0 && this.系数数组[i] < 2)
         {
           合法点数++;
         }
@@ -796,8 +795,7 @@ namespace V51_SETUP
     }
     private void comboBox加载参数_SelectedIndexChanged(object sender, EventArgs e)
     {
-      string 读参数文件名 = "";
-      读参数文件名 = this.comboBox加载参数.Items[this.comboBox加载参数.SelectedIndex].ToString();
+      string 读参数文件名 = this.comboBox加载参数.Items[this.comboBox加载参数.SelectedIndex].ToString();
       this.读取文件(读参数文件名, false);
     }
 

@@ -601,7 +601,7 @@ namespace V51_SETUP
         {
             byte[] 数据包 = new byte[串口.BaudRate / 20]; //6AOA在配置模式时，接收到连续>=250个0D,波特率会立即更改为9600
             for (int i = 0; i < 数据包.Length; i++) 数据包[i] = 0x0D;
-            串口.Write(数据包, 0, 串口.BaudRate / 20); //50ms通讯字节数
+            串口.Write(数据包, 0, 数据包.Length); //50ms通讯字节数
             串口.DiscardInBuffer(); //清除串口缓存
         }
 

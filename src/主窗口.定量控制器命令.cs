@@ -770,11 +770,11 @@ namespace V51_SETUP
                     要发送的命令行 += "&BATCH_T" + Convert.ToString(i) + "=" + Convert.ToString(T[i, 天], 16).PadLeft(2, '0') + " " + Convert.ToString(T[i, 时]).PadLeft(2, '0') + Convert.ToString(T[i, 分]).PadLeft(2, '0');
             }
 
-            要发送的命令行 += "&TARIFF_T" + Convert.ToString(1) + "=" + Convert.ToString(T[8, 月]).PadLeft(2, '0') + "-" + Convert.ToString(T[8, 天]).PadLeft(2, '0') + " " + Convert.ToString(T[8, 时]).PadLeft(2, '0') + Convert.ToString(T[8, 分]).PadLeft(2, '0');
+            要发送的命令行 += "&TARIFF_T1=" + Convert.ToString(T[8, 月]).PadLeft(2, '0') + "-" + Convert.ToString(T[8, 天]).PadLeft(2, '0') + " " + Convert.ToString(T[8, 时]).PadLeft(2, '0') + Convert.ToString(T[8, 分]).PadLeft(2, '0');
 
-            要发送的命令行 += "&TARIFF_T" + Convert.ToString(2) + "=" + Convert.ToString(T[6, 月]).PadLeft(2, '0') + "-" + Convert.ToString(T[6, 天]).PadLeft(2, '0') + " " + Convert.ToString(T[6, 时]).PadLeft(2, '0') + Convert.ToString(T[6, 分]).PadLeft(2, '0');
+            要发送的命令行 += "&TARIFF_T2=" + Convert.ToString(T[6, 月]).PadLeft(2, '0') + "-" + Convert.ToString(T[6, 天]).PadLeft(2, '0') + " " + Convert.ToString(T[6, 时]).PadLeft(2, '0') + Convert.ToString(T[6, 分]).PadLeft(2, '0');
 
-            要发送的命令行 += "&TARIFF_T" + Convert.ToString(3) + "=" + Convert.ToString(T[7, 月]).PadLeft(2, '0') + "-" + Convert.ToString(T[7, 天]).PadLeft(2, '0') + " " + Convert.ToString(T[7, 时]).PadLeft(2, '0') + Convert.ToString(T[7, 分]).PadLeft(2, '0');
+            要发送的命令行 += "&TARIFF_T3=" + Convert.ToString(T[7, 月]).PadLeft(2, '0') + "-" + Convert.ToString(T[7, 天]).PadLeft(2, '0') + " " + Convert.ToString(T[7, 时]).PadLeft(2, '0') + Convert.ToString(T[7, 分]).PadLeft(2, '0');
 
 
             if (comboBox定量控制器启停.SelectedIndex == 0)

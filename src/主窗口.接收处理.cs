@@ -387,9 +387,9 @@ namespace V51_SETUP
                     if (OnlyAllowWriteAfterRead) button写入.Enabled = true;
                 }
             }
-            else if (收到的命令.ToString().Split(new char[2] { '\r', '\n' }).Length > 5)
+            else if (收到的命令.Split(new char[2] { '\r', '\n' }).Length > 5)
             {
-                string[] 卡时参数 = 收到的命令.ToString().Split(new char[2] { '\r', '\n' });
+                string[] 卡时参数 = 收到的命令.Split(new char[2] { '\r', '\n' });
                 try
                 {
                     UInt64 aa = Convert.ToUInt64(卡时参数[0]);

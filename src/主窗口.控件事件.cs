@@ -370,7 +370,7 @@ namespace V51_SETUP
             {
                 BackupFile.FileName = "*.INI";
                 BackupFile.Filter = "*.INI|*.INI|*.*|*.*";
-                String 序列号字符串 = Application.StartupPath + "\\Backup\\" + textBox序列号.Text.ToString().Remove(10);
+                String 序列号字符串 = Application.StartupPath + "\\Backup\\" + textBox序列号.Text.Remove(10);
                 if (Directory.Exists(序列号字符串)) BackupFile.InitialDirectory = 序列号字符串; else BackupFile.InitialDirectory = Application.StartupPath + "\\Backup";
                 BackupFile.ShowDialog();
             }

@@ -16,9 +16,8 @@ namespace V51_SETUP
         /// bytes, followed by a 128-byte packet whose byte 0 must equal the 8-bit sum of bytes
         /// 1..127.
         /// </summary>
-        void restorecoeff(string filename, string ESN, byte[] ESNb)
+        void restorecoeff(string 文件名, string ESN, byte[] ESNb)
         {
-            string 文件名 = filename;
             if (File.Exists(文件名))
             {
                 FileStream 读取文件;
@@ -30,8 +29,7 @@ namespace V51_SETUP
                     读取文件.Read(原始ESN数组, 0, ESNb.Length);
 
                     // The serial prefix must match ESNb byte for byte before the packet is read.
-                    bool ESN匹配 = 原始ESN数组.SequenceEqual(ESNb);
-                    if (Convert.ToBoolean(ESN匹配))
+                    if (原始ESN数组.SequenceEqual(ESNb))
                     {
                         读取文件.Read(数据包, 0, 128);
                         // The sum is a byte, so it wraps modulo 256, the same way 生成数据包 computes
@@ -76,9 +74,8 @@ namespace V51_SETUP
         /// the form "id;length;". It is followed by length bytes that StringCipher.Decrypt turns
         /// into a buffer whose first 128 bytes are the packet.
         /// </summary>
-        void restoreparam(string filename, string ESN, byte[] ESNb)
+        void restoreparam(string 文件名, string ESN, byte[] ESNb)
         {
-            string 文件名 = filename;
             if (File.Exists(文件名))
             {
                 byte SUM = 0;
@@ -107,7 +104,7 @@ namespace V51_SETUP
 
                         // If decrypt is shorter than 128 bytes, the loop below throws an index
                         // exception.
-                        数据包 = decrypt.Take(128).ToArray(); ;
+                        数据包 = decrypt.Take(128).ToArray();
                         for (uint i = 1; i < 128; i++) SUM += 数据包[i];
                         if (SUM == 数据包[0])
                         {
@@ -455,7 +452,7 @@ namespace V51_SETUP
                 出错信息(5);
                 textBoxOCT2宽度.ForeColor = Color.Red;
             }
-            byte[] temp = new byte[4];
+            byte[] temp;
             try
             {
                 // BitConverter uses the machine's byte order, which is little-endian on the x86
@@ -949,9 +946,6 @@ namespace V51_SETUP
             int year = DateTime.Now.Year % 2000;
             int month = DateTime.Now.Month;
             int day = DateTime.Now.Day;
-            int hour = DateTime.Now.Hour;
-            int min = DateTime.Now.Minute;
-            int second = DateTime.Now.Second;
             // The date is stored as packed BCD, tens digit in the high nibble and units in the low
             // nibble. Example: day 25 becomes 0x25.
             数据包[108] = Convert.ToByte(year / 10);
@@ -963,7 +957,6 @@ namespace V51_SETUP
             数据包[110] = Convert.ToByte(day / 10);
             数据包[110] <<= 4;
             数据包[110] |= Convert.ToByte(day % 10);
-            char[] 厂家信息 = new char[15];
             for (uint j = 0; j < 15; j++)
             {
                 // The 15-byte text field is zeroed first, so a shorter module string is padded

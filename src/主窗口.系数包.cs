@@ -9,7 +9,7 @@ namespace V51_SETUP
         private void 排序流速系数()
         {
             float temp;
-            float 截面积 = 0;
+            float 截面积;
 
             //下面如果口径为空将提示出错，不生成数据包
             //===============================
@@ -125,8 +125,8 @@ namespace V51_SETUP
                 }
                 else
                 {
-                    BitConverter.GetBytes((float)0x00).CopyTo(数据包, 8 + i * 8);
-                    BitConverter.GetBytes((float)1).CopyTo(数据包, 4 + i * 8);
+                    BitConverter.GetBytes(0f).CopyTo(数据包, 8 + i * 8);
+                    BitConverter.GetBytes(1f).CopyTo(数据包, 4 + i * 8);
                 }
             }
             数据包[0] = 0x00;
@@ -190,7 +190,8 @@ namespace V51_SETUP
             textBox流速15.Text = Convert.ToString(BitConverter.ToSingle(数据包, 120) * 截面积 * 3600f);
 
             textBox写入次数.Text = Convert.ToString(BitConverter.ToUInt16(数据包, 126));
-        }        /// <summary>
+        }
+        /// <summary>
         /// 解析系数包
         /// </summary>
         private void 解析系数包()
@@ -252,7 +253,8 @@ namespace V51_SETUP
             }
 
             textBox模块信息.Text = Encoding.Default.GetString(mdl);
-        }/// <summary>
+        }
+        /// <summary>
         /// 检查并转换TEXTBOX里面的参数
         /// </summary>
         /// <param name="最大值">允许的最大值</param>

@@ -385,9 +385,8 @@ namespace V51_SETUP
         private void 参数文件备份()
         {
             byte[] tempdata = StringCipher.Encrypt(数据包, password);
-            String tempdatalength = tempdata.Length.ToString();
-            String length = tempdatalength.ToString().PadLeft(5, '0');
-            String version = textBox序列号.Text.ToString().Remove(10);
+            String length = tempdata.Length.ToString().PadLeft(5, '0');
+            String version = textBox序列号.Text.Remove(10);
             String byteVersion = (version + ";" + length + ";");
             byte[] byteformat = System.Text.Encoding.ASCII.GetBytes(byteVersion);
             if (!System.IO.Directory.Exists(Application.StartupPath + "\\Backup\\" + version))
@@ -407,7 +406,7 @@ namespace V51_SETUP
 
         private void 系数文件备份(byte[] data)
         {
-            String version = textBox序列号.Text.ToString().Remove(10);
+            String version = textBox序列号.Text.Remove(10);
             byte[] byteformat = System.Text.Encoding.ASCII.GetBytes(version);
             if (!System.IO.Directory.Exists(Application.StartupPath + "\\Backup\\" + version))
             {
@@ -426,7 +425,7 @@ namespace V51_SETUP
 
         private void RestoreBackup(string filename)
         {
-            String version = textBox序列号.Text.ToString().Remove(10);
+            String version = textBox序列号.Text.Remove(10);
             byte[] byteformat = System.Text.Encoding.ASCII.GetBytes(version);
             if (filename.Contains(语言包[193, 语言]))
             {
