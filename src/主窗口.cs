@@ -687,11 +687,9 @@ namespace V51_SETUP {
         private void 自动搜索目录下文件() {
             comboBox加载参数.Items.Clear();
             DirectoryInfo di = new DirectoryInfo(Application.StartupPath + "\\Parameter");
-            FileInfo fi;
             FileInfo[] fis = di.GetFiles("*.INI");
             for(int i = 0; i < fis.Length; i++) {
-                fi = fis[i];
-                comboBox加载参数.Items.Add(fi.Name);
+                comboBox加载参数.Items.Add(fis[i].Name);
             }
         }
 
