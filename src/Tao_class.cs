@@ -449,7 +449,6 @@ namespace V51_SETUP
       if (this.页签1.SelectedIndex == 1) //写流量点前先检查数值合法性
       {
         this.系数格式合格 = this.verifyinputs();
-        if (this.系数格式合格) this.排序();
       }
       this.验证序列号授权();
     }

@@ -110,8 +110,11 @@ namespace V51_SETUP.Tests
                 w.Expect("系数写入成功", () => w.Click("button写入"));
                 Assert.Equal(1, SerialTests.Hex(meter.Last("COEFFS"))[2]);
                 w.C("textBox流量点2").Text = "10";
-                Assert.Equal(new[] { "请不要填入相同的流量点" }, 窗口.Answering(DialogResult.OK, () => w.Click("button写入")));
-                w.WaitFor(() => w.C("button写入").Enabled);
+                Assert.Equal(new[] { "请不要填入相同的流量点" }, 窗口.Answering(DialogResult.OK, () =>
+                {
+                    w.Click("button写入");
+                    w.WaitFor(() => w.C("button写入").Enabled);
+                }));
                 Assert.Equal(new[] { "请不要填入相同的流量点" }, 窗口.Answering(DialogResult.OK, () => { w.C("textBox流量点2").Focus(); w.C("button写入").Focus(); }));
                 file.FileName = coefficients;
                 w.Expect("系数写入成功", () => w.Call("BackupFile_FileOk", null, null));

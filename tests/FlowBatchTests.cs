@@ -88,8 +88,11 @@ namespace V51_SETUP.Tests
                 {
                     流量点(w, cases[i]);
                     int esn = meter.Lines.Count(l => l.StartsWith("ESN"));
-                    Assert.Equal(new[] { messages[i] }, 窗口.Answering(DialogResult.OK, () => w.Click("button写入")));
-                    w.WaitFor(() => meter.Lines.Count(l => l.StartsWith("ESN")) > esn && w.C("button写入").Enabled);
+                    Assert.Equal(new[] { messages[i] }, 窗口.Answering(DialogResult.OK, () =>
+                    {
+                        w.Click("button写入");
+                        w.WaitFor(() => meter.Lines.Count(l => l.StartsWith("ESN")) > esn && w.C("button写入").Enabled);
+                    }));
                 }
                 Assert.Null(meter.Last("COEFFS"));
             }
